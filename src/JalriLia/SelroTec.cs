@@ -1,0 +1,655 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Drawing;
+using System.IO;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Threading;
+using System.Windows.Forms;
+using ICSharpCode.SharpZipLib.Zip;
+
+namespace JalriLia
+{
+	public class SelroTec : Form
+	{
+		private Socket listen;
+
+		private Thread threadWatch;
+
+		private Thread ThreadSendBorderCast;
+
+		private bool IsSending;
+
+		private bool isBorderCast = true;
+
+		private bool isListen = true;
+
+		private int i;
+
+		private int ii;
+
+		private string directory;
+
+		private SocketPC connection;
+
+		private Queue<string> queue = new Queue<string>();
+
+		private int x = 10;
+
+		private int y = 10;
+
+		private int xx = 10;
+
+		private int yy = 10;
+
+		private List<string> list = new List<string>();
+
+		private List<string> phoneList = new List<string>();
+
+		private List<string> nosendList = new List<string>();
+
+		private int syncCount = 0;
+
+		private int t;
+
+		private IContainer components;
+
+		private ProgressBar progressBar1;
+
+		private Label lblMsg;
+
+		private Label lblIp;
+
+		private ContextMenuStrip contextMenuStrip1;
+
+		private Label lblInfo;
+
+		private Panel panel2;
+
+		private Label label1;
+
+		private Label label2;
+
+		protected Panel panel1;
+
+		private PictureBox btnSync;
+
+		private Label label3;
+
+		public SelroTec()
+		{
+			this.InitializeComponent();
+			this.ShowSendInfo();
+			SelroTec.CheckForIllegalCrossThreadCalls = false;
+			this.ThreadSendBorderCast = new Thread(new ThreadStart(this.SendBroadcast));
+			this.ThreadSendBorderCast.IsBackground = true;
+			this.ThreadSendBorderCast.Start();
+			this.Listen();
+		}
+
+		private void Add(string txt, bool type)
+		{
+			if (type)
+			{
+				this.AddNew(txt);
+				return;
+			}
+			this.AddPhone(txt);
+		}
+
+		private void AddNew(string txt)
+		{
+			this.panel1.AutoScrollPosition = new Point(0, 0);
+			UCNew content = new UCNew(new DoQueue(this.DoQueue))
+			{
+				Location = new Point(this.x, this.y),
+				Size = new Size(118, 118)
+			};
+			content.SetTxt(txt);
+			this.panel1.BeginInvoke(new AddControl(this.Add1), new object[]
+			{
+				content
+			});
+			this.x += 128;
+			this.i++;
+			if (this.i % 5 == 0)
+			{
+				this.y = this.i / 5 * 128 + 10;
+				this.x = 10;
+			}
+		}
+
+		private void AddPhone(string txt)
+		{
+			this.panel2.AutoScrollPosition = new Point(0, 0);
+			UCLocal content = new UCLocal(new ReLoad(this.Reload))
+			{
+				Location = new Point(this.xx, this.yy),
+				Size = new Size(118, 118)
+			};
+			content.SetTxt(txt);
+			this.panel2.BeginInvoke(new AddControl(this.Add2), new object[]
+			{
+				content
+			});
+			this.xx += 128;
+			this.ii++;
+			if (this.ii % 5 == 0)
+			{
+				this.yy = this.ii / 5 * 128 + 10;
+				this.xx = 10;
+			}
+		}
+
+		private void Add1(UserControl uc)
+		{
+			this.panel1.Controls.Add(uc);
+		}
+
+		private void Add2(UserControl uc)
+		{
+			this.panel2.Controls.Add(uc);
+		}
+
+		public void DoQueue(string txt, bool type)
+		{
+			string sendFilePath = txt;
+			if (type)
+			{
+				if (!this.queue.Contains(txt))
+				{
+					this.queue.Enqueue(txt);
+				}
+				if (!this.list.Contains(sendFilePath))
+				{
+					this.list.Add(sendFilePath);
+				}
+				if (this.nosendList.Contains(sendFilePath))
+				{
+					this.nosendList.Remove(sendFilePath);
+					return;
+				}
+			}
+			else
+			{
+				if (this.list.Contains(sendFilePath))
+				{
+					this.list.Remove(sendFilePath);
+				}
+				if (!this.nosendList.Contains(sendFilePath))
+				{
+					this.nosendList.Add(sendFilePath);
+				}
+				string[] array = this.queue.ToArray();
+				this.queue.Clear();
+				for (int i = 0; i < array.Length; i++)
+				{
+					if (array[i] != txt)
+					{
+						this.queue.Enqueue(array[i]);
+					}
+				}
+			}
+		}
+
+		public void Init(string[] txt, bool isDel)
+		{
+			if (this.IsSending)
+			{
+				MessageBox.Show("文件正在传输中，禁止操作");
+				return;
+			}
+			this.panel2.Controls.Clear();
+			Thread.Sleep(500);
+			this.xx = (this.yy = 10);
+			this.ii = 0;
+			for (int i = 0; i < txt.Length; i++)
+			{
+				if (!this.phoneList.Contains(txt[i]))
+				{
+					this.phoneList.Add(txt[i]);
+				}
+				this.Add(txt[i], false);
+			}
+		}
+
+		public void Reload(string txt)
+		{
+			if (this.IsSending)
+			{
+				MessageBox.Show("文件正在传输中，禁止操作");
+				return;
+			}
+			this.connection.Send("删除文件\\" + txt);
+		}
+
+		public void Delete(string txt)
+		{
+			if (!string.IsNullOrEmpty(txt))
+			{
+				if (this.phoneList.Contains(txt))
+				{
+					this.phoneList.Remove(txt);
+				}
+				this.panel2.Controls.Clear();
+				Thread.Sleep(500);
+				this.xx = (this.yy = 10);
+				this.ii = 0;
+				foreach (string txt2 in this.phoneList)
+				{
+					this.Add(txt2, false);
+				}
+			}
+		}
+
+		private void panel1_DragEnter(object sender, DragEventArgs e)
+		{
+			if (e.Data.GetDataPresent(DataFormats.FileDrop))
+			{
+				e.Effect = DragDropEffects.Copy;
+				return;
+			}
+			e.Effect = DragDropEffects.None;
+		}
+
+		private void panel1_DragDrop(object sender, DragEventArgs e)
+		{
+			Array value = (Array)e.Data.GetData(DataFormats.FileDrop);
+			for (int i = 0; i < value.Length; i++)
+			{
+				if (!this.list.Contains(value.GetValue(i).ToString()) && !this.nosendList.Contains(value.GetValue(i).ToString()))
+				{
+					if (Path.GetExtension(value.GetValue(i).ToString()).ToLower() == ".zip")
+					{
+						try
+						{
+							ZipInputStream zipInputStream = new ZipInputStream(File.OpenRead(value.GetValue(i).ToString()));
+							for (ZipEntry nextEntry = zipInputStream.GetNextEntry(); nextEntry != null; nextEntry = zipInputStream.GetNextEntry())
+							{
+								Path.GetDirectoryName(nextEntry.Name);
+								string fileName = Path.GetFileName(nextEntry.Name);
+								if (fileName != string.Empty && Path.GetExtension(nextEntry.Name).ToLower() == ".txt")
+								{
+									FileStream fileStream = File.Create(Path.Combine(this.directory, fileName));
+									int num = 2048;
+									byte[] array = new byte[num];
+									while (true)
+									{
+										num = zipInputStream.Read(array, 0, array.Length);
+										if (num <= 0)
+										{
+											break;
+										}
+										fileStream.Write(array, 0, num);
+									}
+									fileStream.Close();
+									this.AddFile(Path.Combine(this.directory, fileName), true);
+								}
+							}
+							zipInputStream.Close();
+						}
+						catch (Exception ex)
+						{
+							MessageBox.Show("解压失败：" + ex.Message);
+						}
+					}
+					else if (Path.GetExtension(value.GetValue(i).ToString()).ToLower() == ".txt")
+					{
+						try
+						{
+							string text = value.GetValue(i).ToString();
+							this.AddFile(text, true);
+						}
+						catch (Exception ex2)
+						{
+							this.ShowMsg("添加文件失败：" + ex2.Message);
+						}
+					}
+					else if (Path.GetExtension(value.GetValue(i).ToString()).ToLower() == ".epub")
+					{
+						try
+						{
+							string path2 = value.GetValue(i).ToString();
+							this.AddFile(path2, true);
+						}
+						catch (Exception ex3)
+						{
+							this.ShowMsg("添加文件失败：" + ex3.Message);
+						}
+					}
+				}
+			}
+			this.label1.Visible = false;
+		}
+
+		public void AddFile(string path, bool type)
+		{
+			if (!this.list.Contains(path))
+			{
+				this.list.Add(path);
+			}
+			this.Add(path, type);
+			if (!this.queue.Contains(path))
+			{
+				this.queue.Enqueue(path);
+			}
+		}
+
+		private void Listen()
+		{
+			this.listen = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
+			IPHostEntry hostEntry = Dns.Resolve(Dns.GetHostName());
+			IPAddress anyAddr = IPAddress.Any;
+			IPEndPoint localEP = new IPEndPoint(anyAddr, 52525);
+			this.lblIp.Text = "IP : " + hostEntry.AddressList[0];
+			try
+			{
+				this.listen.Bind(localEP);
+				this.listen.Listen(10);
+				this.threadWatch = new Thread(new ThreadStart(this.StartWatch));
+				this.threadWatch.IsBackground = true;
+				this.threadWatch.Start();
+				this.ShowMsg("启动服务成功，等待手机连接......");
+			}
+			catch (Exception ex)
+			{
+				this.ShowMsg("启动服务失败,请重试。" + ex.ToString());
+				this.listen.Close();
+			}
+		}
+
+		private void StartWatch()
+		{
+			while (this.isListen)
+			{
+				Socket acceptSocket = this.listen.Accept();
+				if (this.connection != null)
+				{
+					this.connection.CloseConnection();
+				}
+				this.connection = new SocketPC(acceptSocket, new DGShowMsg(this.ShowMsg), new SendNextFile(this.SendNext), new Init(this.Init), new Delete(this.Delete));
+				this.ShowMsg("接收手机端连接成功......");
+				this.connection.Send("连接成功");
+				this.isBorderCast = false;
+				Thread.Sleep(500);
+			}
+		}
+
+		public void ShowMsg(string msgStr)
+		{
+			this.lblMsg.Text = msgStr;
+		}
+
+		private void SendNext()
+		{
+			this.ShowSendInfo();
+			if (this.t == 0)
+			{
+				this.t = this.queue.Count;
+			}
+			this.t++;
+			if (this.queue.Count > 0)
+			{
+				this.IsSending = true;
+				if (this.connection == null)
+				{
+					MessageBox.Show("未连接，请连接后重试", "Selrotec提示");
+					this.IsSending = false;
+					return;
+				}
+				string text = this.queue.Dequeue();
+				if (!File.Exists(text))
+				{
+					MessageBox.Show("文件'" + text + "'不存在");
+					this.progressBar1.Value = 98 * (this.list.Count - this.queue.Count) / this.list.Count;
+					this.IsSending = false;
+					if (this.list.Contains(Path.GetFileNameWithoutExtension(text)))
+					{
+						this.list.Remove(text);
+					}
+					return;
+				}
+				try
+				{
+					this.progressBar1.Visible = true;
+					int num = this.connection.SendFile(text);
+					this.progressBar1.Value = 98 * (this.list.Count - this.queue.Count) / this.list.Count;
+					if (num > 0)
+					{
+						this.syncCount++;
+						if (this.list.Contains(text))
+						{
+							this.list.Remove(text);
+						}
+						if (!this.phoneList.Contains(text))
+						{
+							this.phoneList.Add(text);
+						}
+						if (this.nosendList.Contains(text))
+						{
+							this.nosendList.Remove(text);
+						}
+						string text2 = "";
+						if (num > 1048576)
+						{
+							text2 = Math.Round((double)num / 1048576.0, 2) + "M";
+						}
+						else
+						{
+							text2 = Math.Round((double)num / 1024.0, 2) + "KB";
+						}
+						this.ShowMsg("文件传输中，大小：" + text2);
+						return;
+					}
+					if (num == 0)
+					{
+						if (!this.nosendList.Contains(text))
+						{
+							this.nosendList.Add(text);
+						}
+					}
+					else if (this.list.Contains(text))
+					{
+						this.list.Remove(text);
+					}
+					return;
+				}
+				catch (Exception)
+				{
+					if (!this.nosendList.Contains(text))
+					{
+						this.nosendList.Add(text);
+					}
+					this.ShowMsg("发送失败，请重新连接");
+					this.connection.CloseConnection();
+					this.IsSending = false;
+					return;
+				}
+			}
+			this.ShowMsg("发送完毕");
+			this.ShowSendInfo();
+			this.progressBar1.Value = 100;
+			this.progressBar1.Visible = false;
+			this.IsSending = false;
+			this.Init(this.phoneList.ToArray(), true);
+			this.panel1.Controls.Clear();
+			Thread.Sleep(500);
+			this.x = (this.y = 10);
+			this.i = 0;
+			foreach (string path in this.nosendList)
+			{
+				this.AddFile(path, true);
+			}
+			MessageBox.Show("已同步" + this.syncCount + "个文件", "同步完成", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+			this.t = 0;
+			this.syncCount = 0;
+		}
+
+		private void SendBroadcast()
+		{
+			while (this.isBorderCast)
+			{
+				Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
+				IPEndPoint remoteEP = new IPEndPoint(IPAddress.Broadcast, 1214);
+				string hostName = Dns.GetHostName();
+				byte[] bytes = Encoding.Unicode.GetBytes(hostName);
+				socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
+				socket.SendTo(bytes, remoteEP);
+				socket.Close();
+				bytes.Initialize();
+				Thread.Sleep(1500);
+			}
+		}
+
+		private void btnStop_Click(object sender, EventArgs e)
+		{
+			this.lblMsg.Text = "";
+			if (this.connection != null)
+			{
+				this.connection.CloseConnection();
+			}
+		}
+
+		private void btnSync_Click(object sender, EventArgs e)
+		{
+			this.btnSync.BackColor = Color.FromArgb(255, 238, 238, 238);
+			this.label3.BackColor = Color.FromArgb(255, 238, 238, 238);
+			if (this.IsSending)
+			{
+				MessageBox.Show("文件正在同步中。。。");
+				return;
+			}
+			this.SendNext();
+		}
+
+		public void ShowSendInfo()
+		{
+			int num = Convert.ToInt32(XmlOperation.Read("sendCount"));
+			int num2 = Convert.ToInt32(XmlOperation.Read("sendSize"));
+			string text = "";
+			if (num2 > 1048576)
+			{
+				text = Math.Round((double)num2 / 1048576.0, 2) + "M";
+			}
+			else
+			{
+				text = Math.Round((double)num2 / 1024.0, 2) + "KB";
+			}
+			this.lblInfo.Text = "已经帮您同步" + num + "个文件,节省流量" + text;
+		}
+
+		private void toolStripLabel1_Click(object sender, EventArgs e)
+		{
+			if (this.IsSending)
+			{
+				MessageBox.Show("文件正在同步中,请稍后。。。");
+				return;
+			}
+			new Setting().ShowDialog();
+			this.directory = XmlOperation.Read("directory");
+			this.Reload("");
+		}
+
+		private void SelroTec_Load(object sender, EventArgs e)
+		{
+		}
+
+		private void panel1_Paint(object sender, PaintEventArgs e)
+		{
+		}
+
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing && this.components != null)
+			{
+				this.components.Dispose();
+			}
+			base.Dispose(disposing);
+		}
+
+		private void InitializeComponent()
+		{
+			this.components = new Container();
+			ComponentResourceManager resources = new ComponentResourceManager(typeof(SelroTec));
+			this.progressBar1 = new ProgressBar();
+			this.panel1 = new Panel();
+			this.label1 = new Label();
+			this.lblMsg = new Label();
+			this.lblIp = new Label();
+			this.contextMenuStrip1 = new ContextMenuStrip(this.components);
+			this.lblInfo = new Label();
+			this.panel2 = new Panel();
+			this.label2 = new Label();
+			this.label3 = new Label();
+			this.btnSync = new PictureBox();
+			this.panel1.SuspendLayout();
+			((ISupportInitialize)this.btnSync).BeginInit();
+			base.SuspendLayout();
+			this.progressBar1.BackColor = SystemColors.MenuHighlight;
+			this.progressBar1.ForeColor = SystemColors.MenuHighlight;
+			resources.ApplyResources(this.progressBar1, "progressBar1");
+			this.progressBar1.Name = "progressBar1";
+			this.panel1.AllowDrop = true;
+			resources.ApplyResources(this.panel1, "panel1");
+			this.panel1.BackColor = Color.FromArgb(254, 254, 254);
+			this.panel1.Controls.Add(this.label1);
+			this.panel1.Name = "panel1";
+			this.panel1.DragDrop += new DragEventHandler(this.panel1_DragDrop);
+			this.panel1.DragEnter += new DragEventHandler(this.panel1_DragEnter);
+			this.panel1.Paint += new PaintEventHandler(this.panel1_Paint);
+			resources.ApplyResources(this.label1, "label1");
+			this.label1.ForeColor = Color.FromArgb(204, 204, 204);
+			this.label1.Name = "label1";
+			resources.ApplyResources(this.lblMsg, "lblMsg");
+			this.lblMsg.Name = "lblMsg";
+			resources.ApplyResources(this.lblIp, "lblIp");
+			this.lblIp.ForeColor = Color.FromArgb(64, 64, 64);
+			this.lblIp.Name = "lblIp";
+			this.contextMenuStrip1.Name = "contextMenuStrip1";
+			resources.ApplyResources(this.contextMenuStrip1, "contextMenuStrip1");
+			resources.ApplyResources(this.lblInfo, "lblInfo");
+			this.lblInfo.ForeColor = SystemColors.ControlText;
+			this.lblInfo.Name = "lblInfo";
+			resources.ApplyResources(this.panel2, "panel2");
+			this.panel2.BackColor = Color.FromArgb(254, 254, 254);
+			this.panel2.Name = "panel2";
+			resources.ApplyResources(this.label2, "label2");
+			this.label2.Name = "label2";
+			resources.ApplyResources(this.label3, "label3");
+			this.label3.BackColor = Color.White;
+			this.label3.Cursor = Cursors.Hand;
+			this.label3.Name = "label3";
+			this.label3.Click += new EventHandler(this.btnSync_Click);
+			this.btnSync.BackColor = SystemColors.ButtonHighlight;
+			this.btnSync.BorderStyle = BorderStyle.FixedSingle;
+			this.btnSync.Cursor = Cursors.PanNW;
+			resources.ApplyResources(this.btnSync, "btnSync");
+			this.btnSync.Name = "btnSync";
+			this.btnSync.TabStop = false;
+			this.btnSync.Click += new EventHandler(this.btnSync_Click);
+			base.AllowDrop = true;
+			base.AutoScaleMode = AutoScaleMode.None;
+			resources.ApplyResources(this, "$this");
+			base.Controls.Add(this.label3);
+			base.Controls.Add(this.btnSync);
+			base.Controls.Add(this.label2);
+			base.Controls.Add(this.panel2);
+			base.Controls.Add(this.panel1);
+			base.Controls.Add(this.progressBar1);
+			base.Controls.Add(this.lblIp);
+			base.Controls.Add(this.lblInfo);
+			base.Controls.Add(this.lblMsg);
+			this.KeyPreview = true;
+			this.MaximizeBox = false;
+			base.Name = "SelroTec";
+			base.Load += new EventHandler(this.SelroTec_Load);
+			this.panel1.ResumeLayout(false);
+			this.panel1.PerformLayout();
+			((ISupportInitialize)this.btnSync).EndInit();
+			base.PerformLayout();
+		}
+	}
+}
