@@ -79,10 +79,17 @@ namespace JalriLia
 
 		private Label label3;
 
+		private ToolStrip toolStrip1;
+
+		private ToolStripLabel toolStripLabel1;
+
+		private Button btnStop;
+
 		public SelroTec()
 		{
 			this.InitializeComponent();
 			this.ShowSendInfo();
+			this.directory = XmlOperation.Read("directory");
 			SelroTec.CheckForIllegalCrossThreadCalls = false;
 			this.ThreadSendBorderCast = new Thread(new ThreadStart(this.SendBroadcast));
 			this.ThreadSendBorderCast.IsBackground = true;
@@ -493,7 +500,7 @@ namespace JalriLia
 			while (this.isBorderCast)
 			{
 				Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
-				IPEndPoint remoteEP = new IPEndPoint(IPAddress.Broadcast, 1214);
+				IPEndPoint remoteEP = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastAddress"]), 1214);
 				string hostName = Dns.GetHostName();
 				byte[] bytes = Encoding.Unicode.GetBytes(hostName);
 				socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
@@ -585,7 +592,11 @@ namespace JalriLia
 			this.label2 = new Label();
 			this.label3 = new Label();
 			this.btnSync = new PictureBox();
+			this.toolStrip1 = new ToolStrip();
+			this.toolStripLabel1 = new ToolStripLabel();
+			this.btnStop = new Button();
 			this.panel1.SuspendLayout();
+			this.toolStrip1.SuspendLayout();
 			((ISupportInitialize)this.btnSync).BeginInit();
 			base.SuspendLayout();
 			this.progressBar1.BackColor = SystemColors.MenuHighlight;
@@ -630,6 +641,18 @@ namespace JalriLia
 			this.btnSync.Name = "btnSync";
 			this.btnSync.TabStop = false;
 			this.btnSync.Click += new EventHandler(this.btnSync_Click);
+			this.toolStrip1.Items.AddRange(new ToolStripItem[]
+			{
+				this.toolStripLabel1
+			});
+			resources.ApplyResources(this.toolStrip1, "toolStrip1");
+			this.toolStrip1.Name = "toolStrip1";
+			resources.ApplyResources(this.toolStripLabel1, "toolStripLabel1");
+			this.toolStripLabel1.Name = "toolStripLabel1";
+			this.toolStripLabel1.Click += new EventHandler(this.toolStripLabel1_Click);
+			resources.ApplyResources(this.btnStop, "btnStop");
+			this.btnStop.Name = "btnStop";
+			this.btnStop.Click += new EventHandler(this.btnStop_Click);
 			base.AllowDrop = true;
 			base.AutoScaleMode = AutoScaleMode.None;
 			resources.ApplyResources(this, "$this");
@@ -642,6 +665,8 @@ namespace JalriLia
 			base.Controls.Add(this.lblIp);
 			base.Controls.Add(this.lblInfo);
 			base.Controls.Add(this.lblMsg);
+			base.Controls.Add(this.btnStop);
+			base.Controls.Add(this.toolStrip1);
 			this.KeyPreview = true;
 			this.MaximizeBox = false;
 			base.Name = "SelroTec";
@@ -649,6 +674,8 @@ namespace JalriLia
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();
 			((ISupportInitialize)this.btnSync).EndInit();
+			this.toolStrip1.ResumeLayout(false);
+			this.toolStrip1.PerformLayout();
 			base.PerformLayout();
 		}
 	}

@@ -71,8 +71,8 @@ namespace JalriLia
             }
         }
         /// <summary>
-        /// Writes a fresh settings file holding sendCount 0, sendSize 0 and isShow 1, replacing any
-        /// that is already there.
+        /// Writes a fresh settings file holding sendCount 0, sendSize 0, isShow 1 and an empty
+        /// directory (the working folder), replacing any that is already there.
         /// </summary>
         public static void Create()
         {
@@ -105,6 +105,8 @@ namespace JalriLia
                 XmlElement isShow = xmlDoc.CreateElement("isShow");
                 isShow.InnerText = "1";
                 rootElem.AppendChild(isShow);
+                XmlElement directory = xmlDoc.CreateElement("directory");
+                rootElem.AppendChild(directory);
                 xmlDoc.Save(@xmlPath);
             }
             catch (Exception ex)

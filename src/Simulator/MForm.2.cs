@@ -361,7 +361,7 @@ namespace Simulator
                 commuFinishEvent.WaitOne();
 
                 byte[] orderCode = NewOrderCode(74);
-                DoCommuncate(83, orderCode);
+                DoCommuncate(74, orderCode);
 
                 label_runControl.Text = "写入完毕";
             }
