@@ -543,9 +543,9 @@ namespace Simulator
                 registerList[73] = 20;
                 byte[] sendBytes = NewOrderCode(73);
                 DoCommuncateParam(73, sendBytes);
-                // The reply is parsed on a second thread, so this thread ends once the request is
-                // written.
-                Thread parashow = new Thread(new ThreadStart(DataShowParam));
+                // The reply is parsed by a second thread on the window's thread, which alone may
+                // set the fields, so this thread ends once the request is written.
+                Thread parashow = new Thread(delegate () { this.Invoke(new ThreadStart(DataShowParam)); });
                 parashow.IsBackground = true;
                 parashow.Start();
             }
