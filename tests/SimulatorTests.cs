@@ -146,6 +146,10 @@ namespace Tests
             Assert.True(drive.Wrote(74, 0));
             Assert.Equal("写入完毕", Text("label_runControl"));
             Assert.False(Ui.Said("错误信息", 500));
+
+            Ui.Run(() => C<SerialPort>("serialPort1").Close());
+            Click("bt_ZeroPos");
+            Assert.True(Ui.Said("串口未打开！"));
         }
 
         [Fact]
