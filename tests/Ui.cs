@@ -102,11 +102,6 @@ namespace Tests
             return o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(o);
         }
 
-        public static void Set(object o, string name, object value)
-        {
-            o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).SetValue(o, value);
-        }
-
         /// <summary>Calls a private handler, as its control's event would.</summary>
         public static object Call(object o, string name, params object[] args)
         {

@@ -58,23 +58,11 @@ namespace Simulator
         }
 
         /// <summary>
-        /// 4字节帧：寄存器地址、数据高八位、低八位、前三字节的校验和。
+        /// 4字节帧（寄存器地址、高八位、低八位、校验和），与ParamSetForm相同。
         /// </summary>
         private byte[] OrderCodeWrite(int id, int data)
         {
-            // Negative values go out as 16-bit two's complement.
-            if (data < 0)
-            {
-                data += 65536;
-            }
-            byte[] sendBytes = new byte[4];
-            sendBytes[0] = (byte)(id);
-            sendBytes[1] = (byte)(data / 256);      //高八位
-            sendBytes[2] = (byte)(data % 256);      //低八位
-            byte[] temp = new byte[sendBytes.Length - 1];
-            Array.Copy(sendBytes, temp, sendBytes.Length - 1);
-            sendBytes[sendBytes.Length - 1] = GetCheckSum.CheckSum(temp);//校验和
-            return sendBytes;
+            return ParamSetForm.OrderCodeWrite(id, data);
         }
 
         /// <summary>

@@ -188,15 +188,19 @@ namespace Simulator
                 commuFinishEvent.Set();
             }
         }
+        private byte[] NewOrderCode(int id)
+        {
+            return OrderCodeWrite(id, registerList[id]);
+        }
         /// <summary>
         /// Builds a 4-byte frame: address, data high byte, data low byte, then the checksum of the
-        /// first three. 2500 at 0x20 gives 0x20, 0x09, 0xC4, checksum.
+        /// first three. 2500 at 0x20 gives 0x20, 0x09, 0xC4, checksum. MForm builds
+        /// its frames here too.
         /// </summary>
-        private byte[] NewOrderCode(int id)
+        internal static byte[] OrderCodeWrite(int id, int data)
         {
             #region 数据写入
             //根据命令号和命令内容生成固定长度的数据帧
-            int data = registerList[id];
             // Negative values go out as 16-bit two's complement: -1 becomes 65535, bytes 0xFF
             // 0xFF.
             if (data < 0)
