@@ -146,6 +146,9 @@ def main():
                 log("ignored", repr(msg))
     except (EOFError, OSError) as e:
         log("connection closed", e or "")
+    except KeyboardInterrupt:  # Ctrl+C: say goodbye as a phone does when its reader quits
+        sock.sendall("断开连接".encode("utf-8"))
+        log("sent", repr("断开连接"))
     sock.close()
     log("exit")
 

@@ -2,6 +2,7 @@ extern alias SharpZip;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -28,7 +29,7 @@ namespace Tests
             File.Delete(@"C:\Program Files\Selrotec\Selrotec.xml");
             Directory.CreateDirectory(Books);
             Directory.CreateDirectory(PhoneDir);
-            File.WriteAllText(Path.Combine(PhoneDir, "old.txt"), "already on the phone");
+            File.WriteAllText(Path.Combine(PhoneDir, "旧书.txt"), "already on the phone");
             Form = Ui.Run(() => { var f = new SelroTec(); f.Show(); return f; });
         }
 
@@ -86,6 +87,23 @@ namespace Tests
 
         void Click(object control) { Ui.Run(() => Ui.Call(control, "OnClick", EventArgs.Empty)); }
 
+        /// <summary>Whether the tile's name label draws its text: a label shorter than one line draws none.</summary>
+        bool ShowsName(Control tile)
+        {
+            return Ui.Run(() =>
+            {
+                Label label = tile.Controls.OfType<Label>().Single();
+                using (var image = new Bitmap(label.Width, label.Height))
+                {
+                    label.DrawToBitmap(image, new Rectangle(Point.Empty, label.Size));
+                    for (int x = 0; x < image.Width; x++)
+                        for (int y = 0; y < image.Height; y++)
+                            if (image.GetPixel(x, y).GetBrightness() < 0.5f) return true;
+                    return false;
+                }
+            });
+        }
+
         string Book(string name, string text)
         {
             string path = Path.Combine(fx.Books, name);
@@ -118,10 +136,11 @@ namespace Tests
         [Fact]
         public void S03_DroppedBooksBecomeQueuedTiles()
         {
-            string txt = Book("a.txt", "第一本书的内容"), epub = Book("b.epub", "PK epub body"), other = Book("c.doc", "x");
+            string txt = Book("春天.txt", "第一本书的内容"), epub = Book("b.epub", "PK epub body"), other = Book("c.doc", "x");
             Drop(txt, epub, other);
             Assert.True(Ui.Until(() => Tiles<UCNew>("panel1") == 2));
             Assert.Equal(new[] { txt, epub }, Queue().ToArray());
+            Assert.True(ShowsName(Ui.Run(() => Panel("panel1").Controls.OfType<UCNew>().First())));
         }
 
         [Fact]
@@ -167,42 +186,7 @@ namespace Tests
         }
 
         [Fact]
-        public void S07_PhoneConnectsAndItsBooksShowAsTiles()
-        {
-            fx.StartPhone();
-            Assert.True(fx.PhoneSaid("连接成功"));
-            Assert.True(Ui.Until(() => Tiles<UCLocal>("panel2") == 1));
-            Assert.Equal("old", Ui.Run(() => Panel("panel2").Controls.OfType<UCLocal>().Single().Controls.OfType<Label>().Single().Text));
-            Assert.False((bool)Ui.Get(form, "isBorderCast"));
-        }
-
-        [Fact]
-        public void S08_SyncSendsQueuedBooksAndSkipsThoseThePhoneHas()
-        {
-            Drop(Book("old.txt", "same name as the phone's book"));
-            Click(Ui.Get(form, "label3"));
-            Assert.True(Ui.Said("已同步3个文件", 60000));
-            Assert.Equal("第一本书的内容", File.ReadAllText(Path.Combine(fx.PhoneDir, "a.txt")));
-            Assert.Equal("PK epub body", File.ReadAllText(Path.Combine(fx.PhoneDir, "b.epub")));
-            Assert.Equal("压缩包里的书 inner/d.txt", File.ReadAllText(Path.Combine(fx.PhoneDir, "d.txt")));
-            Assert.Equal("already on the phone", File.ReadAllText(Path.Combine(fx.PhoneDir, "old.txt")));
-            Assert.Equal("3", XmlOperation.Read("sendCount"));
-            Assert.True(Ui.Until(() => Tiles<UCLocal>("panel2") == 4));
-            Assert.StartsWith("已经帮您同步3个文件", Text("lblInfo"));
-        }
-
-        [Fact]
-        public void S09_DeletingPhoneTileDeletesTheBook()
-        {
-            UCLocal tile = Ui.Run(() => Panel("panel2").Controls.OfType<UCLocal>().First(t => t.Controls.OfType<Label>().Single().Text == "old"));
-            Click(Ui.Run(() => tile.Controls.OfType<PictureBox>().First(p => p.Size.Width < 118)));
-            Assert.True(Ui.Said("删除成功"));
-            Assert.False(File.Exists(Path.Combine(fx.PhoneDir, "old.txt")));
-            Assert.True(Ui.Until(() => Tiles<UCLocal>("panel2") == 3));
-        }
-
-        [Fact]
-        public void S10_SettingStoresTheChosenFolder()
+        public void S06b_SettingWithoutPhoneStoresTheChosenFolder()
         {
             Ui.OnDialog("Setting", f =>
             {
@@ -213,6 +197,44 @@ namespace Tests
             Ui.Run(() => strip.Items["toolStripLabel1"].PerformClick());
             Assert.Equal(fx.Books, XmlOperation.Read("directory"));
             Assert.Equal(fx.Books, Ui.Get(form, "directory"));
+            Assert.True(Ui.Run(() => form.Visible));
+        }
+
+        [Fact]
+        public void S07_PhoneConnectsAndItsBooksShowAsTiles()
+        {
+            fx.StartPhone();
+            Assert.True(fx.PhoneSaid("连接成功"));
+            Assert.True(Ui.Until(() => Tiles<UCLocal>("panel2") == 1));
+            UCLocal tile = Ui.Run(() => Panel("panel2").Controls.OfType<UCLocal>().Single());
+            Assert.Equal("旧书", Ui.Run(() => tile.Controls.OfType<Label>().Single().Text));
+            Assert.True(ShowsName(tile));
+            Assert.False((bool)Ui.Get(form, "isBorderCast"));
+        }
+
+        [Fact]
+        public void S08_SyncSendsQueuedBooksAndSkipsThoseThePhoneHas()
+        {
+            Drop(Book("旧书.txt", "same name as the phone's book"));
+            Click(Ui.Get(form, "label3"));
+            Assert.True(Ui.Said("已同步3个文件", 60000));
+            Assert.Equal("第一本书的内容", File.ReadAllText(Path.Combine(fx.PhoneDir, "春天.txt")));
+            Assert.Equal("PK epub body", File.ReadAllText(Path.Combine(fx.PhoneDir, "b.epub")));
+            Assert.Equal("压缩包里的书 inner/d.txt", File.ReadAllText(Path.Combine(fx.PhoneDir, "d.txt")));
+            Assert.Equal("already on the phone", File.ReadAllText(Path.Combine(fx.PhoneDir, "旧书.txt")));
+            Assert.Equal("3", XmlOperation.Read("sendCount"));
+            Assert.True(Ui.Until(() => Tiles<UCLocal>("panel2") == 4));
+            Assert.StartsWith("已经帮您同步3个文件", Text("lblInfo"));
+        }
+
+        [Fact]
+        public void S09_DeletingPhoneTileDeletesTheBook()
+        {
+            UCLocal tile = Ui.Run(() => Panel("panel2").Controls.OfType<UCLocal>().First(t => t.Controls.OfType<Label>().Single().Text == "旧书"));
+            Click(Ui.Run(() => tile.Controls.OfType<PictureBox>().First(p => p.Size.Width < 118)));
+            Assert.True(Ui.Said("删除成功"));
+            Assert.False(File.Exists(Path.Combine(fx.PhoneDir, "旧书.txt")));
+            Assert.True(Ui.Until(() => Tiles<UCLocal>("panel2") == 3));
         }
 
         [Fact]

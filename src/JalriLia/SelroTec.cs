@@ -557,7 +557,10 @@ namespace JalriLia
 			}
 			new Setting().ShowDialog();
 			this.directory = XmlOperation.Read("directory");
-			this.Reload("");
+			if (this.connection != null)
+			{
+				this.Reload("");
+			}
 		}
 
 		private void SelroTec_Load(object sender, EventArgs e)

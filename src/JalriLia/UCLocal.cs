@@ -43,7 +43,7 @@ namespace JalriLia
             this.lblTxt.Location = new Point(0, 10);
             this.lblTxt.Margin = new Padding(0);
             this.lblTxt.Name = "lblTxt";
-            this.lblTxt.Size = new Size(88, 15);
+            this.lblTxt.Size = new Size(88, 19);
             this.lblTxt.TabIndex = 2;
             this.lblTxt.TextAlign = ContentAlignment.MiddleCenter;
             this.picButton.Anchor = AnchorStyles.None;
