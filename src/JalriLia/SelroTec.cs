@@ -377,8 +377,8 @@ namespace JalriLia
 				{
 					this.connection.CloseConnection();
 				}
-				this.connection = new SocketPC(acceptSocket, new DGShowMsg(this.ShowMsg), new SendNextFile(this.SendNext), new Init(this.Init), new Delete(this.Delete));
-				this.ShowMsg("接收手机端连接成功......");
+				this.connection = new SocketPC(acceptSocket, msg => this.BeginInvoke(new DGShowMsg(this.ShowMsg), new object[] { msg }), () => this.BeginInvoke(new SendNextFile(this.SendNext)), (txt, isDel) => this.BeginInvoke(new Init(this.Init), new object[] { txt, isDel }), txt => this.BeginInvoke(new Delete(this.Delete), new object[] { txt }));
+				this.BeginInvoke(new DGShowMsg(this.ShowMsg), new object[] { "接收手机端连接成功......" });
 				this.connection.Send("连接成功");
 				this.isBorderCast = false;
 				Thread.Sleep(500);
