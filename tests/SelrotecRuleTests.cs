@@ -4,6 +4,7 @@ using System.IO;
 using System.Net;
 using System.Net.Sockets;
 using System.Text;
+using System.Threading.Tasks;
 using ICSharpCode.SharpZipLib.BZip2;
 using JalriLia;
 using Xunit;
@@ -41,7 +42,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TinyFileIsNotSent()
+        public void TinyFileIsNotSent_OtherFormatsGoUnmarked_AClosedLinkFailsTheSend()
         {
             var server = new TcpListener(IPAddress.Loopback, 0);
             server.Start();
@@ -55,6 +56,22 @@ namespace Tests
                 Assert.Equal(-1, link.SendFile(path));
                 Assert.Equal(new[] { "文件过小，不进行传输" }, shown);
                 Assert.Equal(0, phone.Available);
+
+                string doc = Path.ChangeExtension(path, ".doc");
+                File.WriteAllText(doc, "a book in another format");
+                var sent = Task.Run(() => link.SendFile(doc));
+                phone.ReceiveTimeout = 5000;
+                var buffer = new byte[256];
+                Assert.EndsWith("/24", Encoding.Unicode.GetString(buffer, 0, phone.GetStream().Read(buffer, 0, buffer.Length)));
+                phone.GetStream().Write(Encoding.UTF8.GetBytes("能够发送"), 0, 12);
+                Assert.Equal(24, sent.Result);
+                for (int got = 0; got < 32; got += phone.GetStream().Read(buffer, got, 32 - got)) { }
+                Assert.Equal("a book in another format", Encoding.UTF8.GetString(buffer, 4, 24));
+
+                Ui.Run(() => { });
+                link.CloseConnection();
+                Assert.ThrowsAny<Exception>(() => Task.Run(() => link.SendFile(doc)).Wait(5000));
+                Assert.True(Ui.Said("发送失败，请重试"));
             }
             server.Stop();
         }

@@ -21,12 +21,13 @@ namespace Tests
         public SelroTec Form;
         public string Books = Path.Combine(Path.GetTempPath(), "selrotec-books-" + Guid.NewGuid().ToString("N"));
         public string PhoneDir = Path.Combine(Path.GetTempPath(), "selrotec-phone-" + Guid.NewGuid().ToString("N"));
+        public static readonly string Settings = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Selrotec", "Selrotec.xml");
         public Process Phone;
         public List<string> PhoneLog = new List<string>();
 
         public SelrotecFixture()
         {
-            File.Delete(@"C:\Program Files\Selrotec\Selrotec.xml");
+            File.Delete(Settings);
             Directory.CreateDirectory(Books);
             Directory.CreateDirectory(PhoneDir);
             File.WriteAllText(Path.Combine(PhoneDir, "旧书.txt"), "already on the phone");
@@ -186,8 +187,9 @@ namespace Tests
         }
 
         [Fact]
-        public void S06b_SettingWithoutPhoneStoresTheChosenFolder()
+        public void S06b_SettingWithoutPhoneStoresTheChosenFolder_KeepingAnOlderFilesCounts()
         {
+            File.WriteAllText(SelrotecFixture.Settings, "<settings><sendCount>0</sendCount><sendSize>2048</sendSize><isShow>1</isShow></settings>");
             Ui.OnDialog("Setting", f =>
             {
                 f.Controls.OfType<TextBox>().Single().Text = fx.Books;
@@ -197,6 +199,7 @@ namespace Tests
             Ui.Run(() => strip.Items["toolStripLabel1"].PerformClick());
             Assert.Equal(fx.Books, XmlOperation.Read("directory"));
             Assert.Equal(fx.Books, Ui.Get(form, "directory"));
+            Assert.Equal("2048", XmlOperation.Read("sendSize"));
             Assert.True(Ui.Run(() => form.Visible));
         }
 

@@ -37,7 +37,7 @@ namespace JalriLia
             {
                 byte b1 = 0, b2 = 0, b3 = 0, b4 = 0;
                 //保存文件流的位置
-                long pos = stream.Seek(0, SeekOrigin.Begin);
+                long pos = stream.Position;
                 //定位到文件头
                 stream.Seek(0, SeekOrigin.Begin);
                 int i = stream.ReadByte();
@@ -55,8 +55,8 @@ namespace JalriLia
                 if (b1 == 0xFE && b2 == 0xFF) targetEncoding = Encoding.BigEndianUnicode;	//UnicodeBe
                 // FF FE followed by FF is not treated as little-endian UTF-16.
                 if (b1 == 0xFF && b2 == 0xFE && b3 != 0xFF) targetEncoding = Encoding.Unicode;	//Unicode
-                //恢复文件流的位置
-                stream.Seek(pos, SeekOrigin.Begin);
+                //定位到文件头
+                stream.Seek(0, SeekOrigin.Begin);
                 //判断 UTF-8
                 //先读 100 个字节来判断编码格式
                 byte[] bufferUtf8 = new byte[100];

@@ -413,7 +413,7 @@ namespace JalriLia
 					MessageBox.Show("文件'" + text + "'不存在");
 					this.progressBar1.Value = 98 * (this.list.Count - this.queue.Count) / this.list.Count;
 					this.IsSending = false;
-					if (this.list.Contains(Path.GetFileNameWithoutExtension(text)))
+					if (this.list.Contains(text))
 					{
 						this.list.Remove(text);
 					}

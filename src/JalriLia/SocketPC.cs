@@ -168,17 +168,20 @@ namespace JalriLia
         /// <summary>
         /// 发送消息
         /// </summary>
-        public void Send(string strMsg)
+        /// <returns>false when the socket could not send it</returns>
+        public bool Send(string strMsg)
         {
             /// 把字符串数据分成字符数组，每个对象字符加进byte里面，得出一个新的statusbyte。
             byte[] buffer = System.Text.Encoding.Unicode.GetBytes("鼶鲥" + strMsg);
             try
             {
                 sokMsg.Send(buffer);
+                return true;
             }
             catch (Exception ex)
             {
                 MessageBox.Show("发送失败，请重试");
+                return false;
             }
         }
 
@@ -196,15 +199,14 @@ namespace JalriLia
         {
             // Clears any earlier verdict before the new name and length are announced.
             canSend = 0;
-            using (FileStream fs = new FileStream(strPath, FileMode.OpenOrCreate))
+            using (FileStream fs = new FileStream(strPath, FileMode.Open, FileAccess.Read))
             {
                 /// 获取文件扩展名
                 string ext = Path.GetExtension(strPath);
                 string filename = Path.GetFileNameWithoutExtension(strPath);
-                /// 创建一个50M大小的byte数组，读取文件内容到byte数据里面。
-                byte[] aa = new byte[1024 * 1024 * 50];
-                // One Read of at most 50 MB; larger files are cut at that size, and Read may
-                // return fewer bytes than the file holds.
+                /// 创建一个文件大小的byte数组，读取文件内容到byte数据里面。
+                byte[] aa = new byte[fs.Length];
+                // One Read of the whole file.
                 int len = fs.Read(aa, 0, aa.Length);//实际读取的长度
                 //判断是否为小数据，不发送
                 if (len <= 2)
@@ -256,9 +258,9 @@ namespace JalriLia
                         arrFileFina[len + 6] = epubStart[0];
                         arrFileFina[len + 7] = epubStart[1];
                         break;
-                    // Other extensions keep the previous arrFileFina; the copy below throws if it
-                    // is shorter than len + 4.
+                    // Other extensions get a frame of len + 8 bytes whose markers stay zero.
                     default:
+                        arrFileFina = new byte[len + 8];
                         arrFileFina[0] = 0x00;
                         break;
                 }
@@ -268,7 +270,10 @@ namespace JalriLia
 
                 // The length sent is the body length: after conversion for .txt, raw bytes
                 // otherwise.
-                Send(filename + "/" + len);//发送文件名称和长度
+                // An announcement that could not be sent gets no reply, so the send fails as a
+                // closed socket does.
+                if (!Send(filename + "/" + len))//发送文件名称和长度
+                    throw new SocketException((int)SocketError.NotConnected);
 
                 dgShowMsg("正在验证文件...");
 

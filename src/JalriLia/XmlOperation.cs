@@ -13,7 +13,7 @@ namespace JalriLia
         /// <summary>
         /// xml文件路径
         /// </summary>
-        static string xmlPath = @"C:\Program Files\Selrotec\Selrotec.xml";
+        static string xmlPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData), "Selrotec", "Selrotec.xml");
 
         /// <summary>
         /// 将配置项的值写入XML文件
@@ -22,8 +22,8 @@ namespace JalriLia
         /// <param name="value"></param>
         public static void Set(string key, string value)
         {
-            // Any failure shows a message and rebuilds the file with default values, so the saved
-            // counts return to zero.
+            // A file that is not well-formed XML is rebuilt with default values; other failures
+            // only show a message.
             try
             {
                 if (!File.Exists(xmlPath))
@@ -32,15 +32,18 @@ namespace JalriLia
                 xDoc.XmlResolver = null;
                 xDoc.Load(@xmlPath);
                 XmlNode node = xDoc.SelectSingleNode("settings/" + key);
-                // An unknown key gives a null node, which throws here and so also resets the file.
+                // A key the file does not hold yet, such as directory in an older file, is added.
+                if (node == null)
+                    node = xDoc.DocumentElement.AppendChild(xDoc.CreateElement(key));
                 node.InnerText = value;
                 xDoc.Save(@xmlPath);
             }
             catch (Exception ex)
             {
-                MessageBox.Show("配置文件操作失败", ex.Message);
+                MessageBox.Show(ex.Message, "配置文件操作失败");
                 //配置文件出错，直接再创建一个写入
-                Create();
+                if (ex is XmlException)
+                    Create();
             }
         }
 
@@ -58,15 +61,17 @@ namespace JalriLia
                 xDoc.XmlResolver = null;
                 xDoc.Load(@xmlPath);
                 XmlNode node = xDoc.SelectSingleNode("settings/" + key);
+                // A key the file does not hold, such as directory in an older file, reads as empty.
                 // Read returns an empty string on failure, and Convert.ToInt32 of an empty string
                 // throws in SocketPC's field initializers.
-                return node.InnerText;
+                return node == null ? "" : node.InnerText;
             }
             catch (Exception ex)
             {
-                MessageBox.Show("配置文件操作失败", ex.Message);
+                MessageBox.Show(ex.Message, "配置文件操作失败");
                 //配置文件出错，直接再创建一个写入
-                Create();
+                if (ex is XmlException)
+                    Create();
                 return "";
             }
         }
@@ -79,9 +84,9 @@ namespace JalriLia
             try
             {
                 //创建目录不存在的文件路径
-                if (!System.IO.Directory.Exists(@"C:\Program Files\Selrotec"))
+                if (!System.IO.Directory.Exists(Path.GetDirectoryName(xmlPath)))
                 {
-                    System.IO.Directory.CreateDirectory(@"C:\Program Files\Selrotec");
+                    System.IO.Directory.CreateDirectory(Path.GetDirectoryName(xmlPath));
                     if (!File.Exists(xmlPath))
                     {
                         FileStream fs = File.Create(xmlPath);
@@ -111,7 +116,7 @@ namespace JalriLia
             }
             catch (Exception ex)
             {
-                MessageBox.Show("配置文件操作失败", ex.Message);
+                MessageBox.Show(ex.Message, "配置文件操作失败");
             }
         }
     }
