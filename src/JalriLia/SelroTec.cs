@@ -271,16 +271,18 @@ namespace JalriLia
 				{
 					if (Path.GetExtension(value.GetValue(i).ToString()).ToLower() == ".zip")
 					{
+						ZipInputStream zipInputStream = null;
+						FileStream fileStream = null;
 						try
 						{
-							ZipInputStream zipInputStream = new ZipInputStream(File.OpenRead(value.GetValue(i).ToString()));
+							zipInputStream = new ZipInputStream(File.OpenRead(value.GetValue(i).ToString()));
 							for (ZipEntry nextEntry = zipInputStream.GetNextEntry(); nextEntry != null; nextEntry = zipInputStream.GetNextEntry())
 							{
 								Path.GetDirectoryName(nextEntry.Name);
 								string fileName = Path.GetFileName(nextEntry.Name);
 								if (fileName != string.Empty && Path.GetExtension(nextEntry.Name).ToLower() == ".txt")
 								{
-									FileStream fileStream = File.Create(Path.Combine(this.directory, fileName));
+									fileStream = File.Create(Path.Combine(this.directory, fileName));
 									int num = 2048;
 									byte[] array = new byte[num];
 									while (true)
@@ -300,6 +302,14 @@ namespace JalriLia
 						}
 						catch (Exception ex)
 						{
+							if (fileStream != null)
+							{
+								fileStream.Close();
+							}
+							if (zipInputStream != null)
+							{
+								zipInputStream.Close();
+							}
 							MessageBox.Show("解压失败：" + ex.Message);
 						}
 					}
