@@ -42,7 +42,7 @@ namespace Tests
         }
 
         [Fact]
-        public void TinyFileIsNotSent_OtherFormatsGoUnmarked_AClosedLinkFailsTheSend()
+        public void TinyFileIsNotSent_OtherFormatsGoUnmarked_AClosedLinkFailsTheSend_OrItsBody()
         {
             var server = new TcpListener(IPAddress.Loopback, 0);
             server.Start();
@@ -68,8 +68,15 @@ namespace Tests
                 for (int got = 0; got < 32; got += phone.GetStream().Read(buffer, got, 32 - got)) { }
                 Assert.Equal("a book in another format", Encoding.UTF8.GetString(buffer, 4, 24));
 
-                Ui.Run(() => { });
+                File.WriteAllBytes(doc, new byte[20000000]);
+                sent = Task.Run(() => link.SendFile(doc));
+                phone.GetStream().Read(buffer, 0, buffer.Length);
+                phone.GetStream().Write(Encoding.UTF8.GetBytes("能够发送"), 0, 12);
+                Assert.Equal(20000000, sent.Result);
                 link.CloseConnection();
+                Assert.True(Ui.Until(() => shown.Contains("发送失败，请重新连接")));
+
+                Ui.Run(() => { });
                 Assert.ThrowsAny<Exception>(() => Task.Run(() => link.SendFile(doc)).Wait(5000));
                 Assert.True(Ui.Said("发送失败，请重试"));
             }

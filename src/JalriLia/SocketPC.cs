@@ -320,7 +320,14 @@ namespace JalriLia
         }
         void sendneirong()
         {
-            sokMsg.Send(arrFileFina);
+            try
+            {
+                sokMsg.Send(arrFileFina);
+            }
+            catch (Exception ex)
+            {
+                dgShowMsg("发送失败，请重新连接");
+            }
         }
         /// <summary>
         /// 关闭连接
