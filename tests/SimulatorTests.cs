@@ -108,6 +108,7 @@ namespace Tests
             Select("cB_Select", 0);
             Click("bt_POSGive");
             Assert.True(Ui.Said("请选择位置调试模式-PC数字输入"));
+            Assert.True(Ui.Run(() => C<Button>("btn_ReadParam").Enabled && C<Button>("btn_Run_S_Write").Enabled));
         }
 
         [Fact]

@@ -211,6 +211,17 @@ namespace Simulator
                 progressBarClear();
                 System.Windows.Forms.MessageBox.Show(ex.Message);
             }
+            finally
+            {
+                // Whether the setpoint was sent, refused or failed, the buttons disabled above are
+                // enabled again, the run buttons as the selected control mode allows.
+                btn_RunWrite.Enabled = true;
+                btn_ReadParam.Enabled = true;
+                bt_CtrlSwitch.Enabled = true;
+                btn_ParamWrite.Enabled = true;
+                btn_Start.Enabled = true;
+                cB_Select_SelectedIndexChanged(sender, e);
+            }
         }
 
         /// <summary>
