@@ -161,6 +161,10 @@ namespace Tests
             Assert.Equal("输入必须为整数！", Leave("tB_PosGive", "12a"));
             Assert.Equal("输入数据取值范围必须在-2147483648至2147483647之间！", Leave("tB_PosGive", "2147483648"));
             Assert.Equal("", Leave("tB_PosGive", "-2147483648"));
+            Assert.Equal("输入数据取值范围必须在-2147483648至2147483647之间！", Leave("tB_PosGive", "99999999999999999999"));
+            Assert.Equal("输入数据取值范围必须在0至5000之间！", Leave("tB_29_Pos_time", "99999999999"));
+            Assert.Equal("输入数据取值范围必须在1至10000之间！", Leave("tB_32_Num", "99999999999"));
+            Assert.Equal("输入数据取值范围必须在1至255之间！", Leave("tB_23_485", "99999999999"));
             Assert.Equal("输入数据取值范围必须在0至255之间！", Leave("tB_24_T", "256"));
             Assert.Equal("输入数据取值范围必须在1至255之间！", Leave("tB_23_485", "0"));
             Assert.Equal("1", Text("tB_23_485"));

@@ -88,7 +88,7 @@ namespace Simulator
                     tB.Text = "0";
                     System.Windows.Forms.MessageBox.Show("输入必须为非负整数！");
                 }
-                else if (Convert.ToInt32(tB.Text) < 0 || Convert.ToInt32(tB.Text) > 5000)
+                else if (!Int32.TryParse(tB.Text, out int value) || value < 0 || value > 5000)
                 {
                     tB.Focus();
                     tB.Text = "0";
@@ -247,7 +247,7 @@ namespace Simulator
                     tB.Text = "0";
                     System.Windows.Forms.MessageBox.Show("输入必须为整数！");
                 }
-                else if (Convert.ToInt64(tB.Text) < Int32.MinValue || Convert.ToInt64(tB.Text) > Int32.MaxValue)
+                else if (!Int64.TryParse(tB.Text, out long value) || value < Int32.MinValue || value > Int32.MaxValue)
                 {
                     tB.Focus();
                     tB.Text = "0";
@@ -277,7 +277,7 @@ namespace Simulator
                     tB.Text = "1";
                     System.Windows.Forms.MessageBox.Show("输入必须为整数！");
                 }
-                else if (Convert.ToInt32(tB.Text) < 1 || Convert.ToInt32(tB.Text) > 10001)
+                else if (!Int32.TryParse(tB.Text, out int value) || value < 1 || value > 10000)
                 {
                     tB.Focus();
                     tB.Text = "1";
@@ -306,7 +306,7 @@ namespace Simulator
                     tB.Text = "1";
                     System.Windows.Forms.MessageBox.Show("输入必须为整数！");
                 }
-                else if (Convert.ToInt32(tB.Text) < 1 || Convert.ToInt32(tB.Text) > 255)
+                else if (!Int32.TryParse(tB.Text, out int value) || value < 1 || value > 255)
                 {
                     tB.Focus();
                     tB.Text = "1";

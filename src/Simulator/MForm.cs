@@ -489,7 +489,7 @@ namespace Simulator
                 MessageBox.Show("输入必须为非负整数！");
 
             }
-            else if (Convert.ToInt32(objC.Text) < 0 || Convert.ToInt32(objC.Text) > 255)
+            else if (!Int32.TryParse(objC.Text, out int value) || value < 0 || value > 255)
             {
                 objC.Focus();
                 objC.Text = "0";

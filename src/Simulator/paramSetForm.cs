@@ -272,7 +272,7 @@ namespace Simulator
                 return;
             }
 
-            if (!((Convert.ToInt32(textBoxT.Text) >= 0) && (Convert.ToInt32(textBoxT.Text) <= 32767)))
+            if (!(Int32.TryParse(textBoxT.Text, out int value) && (value >= 0) && (value <= 32767)))
             {
                 textBoxT.Focus();
                 textBoxT.Text = "0";
