@@ -61,6 +61,7 @@ namespace Tests
         public void Dispose()
         {
             Ui.Run(() => form.Close());
+            Control.CheckForIllegalCrossThreadCalls = false;
         }
 
         T C<T>(string name) { return (T)Ui.Get(form, name); }
@@ -114,6 +115,7 @@ namespace Tests
         [Fact]
         public void ReadParametersFillsTheFieldsFromTheDrive()
         {
+            Control.CheckForIllegalCrossThreadCalls = true;
             Click("btn_ReadParam");
             Assert.True(Ui.Until(() => Text("label_runControl") == "参数读入完毕"));
             Assert.True(drive.Logged("read request (register 73 = 20)"));
