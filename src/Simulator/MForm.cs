@@ -566,7 +566,8 @@ namespace Simulator
             {
                 short cnt = 44;
                 // The fixed 2 s pause gives the drive time to send its whole reply. BytesToRead is
-                // then sampled once, and bytes arriving later are not read.
+                // then sampled once, and bytes arriving later are not read; with none there the
+                // read stops with a message instead of waiting for a byte on the window's thread.
                 Thread.Sleep(2000);
                 label_runControl.Text = "参数读入中";
                 toolStripProgressBar1.Maximum = cnt;
@@ -574,6 +575,10 @@ namespace Simulator
                 label_progressBar.Text = toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum + "%";
 
                 int n = serialPort1.BytesToRead;
+                if (n == 0)
+                {
+                    throw new Exception("延迟结束仍无数据返回");
+                }
                 byte Id = Convert.ToByte(serialPort1.ReadByte());
                 // 550 bytes covers the 44 records read below, whose last value byte is at offset 4
                 // × 43 + 4 = 176. Bytes never received stay 0.
@@ -802,10 +807,11 @@ namespace Simulator
                 catch
                 {
                     // When the write fails, groupSendFlag is cleared and the event is set so that
-                    // waiting threads are not blocked. The display thread is still started by the
-                    // caller.
+                    // waiting threads are not blocked. The error goes on to the caller, which shows
+                    // it and starts no reply parsing.
                     groupSendFlag = false;
                     commuFinishEvent.Set();
+                    throw;
                 }
 
             }
