@@ -618,7 +618,7 @@ namespace Simulator
                     if (Id_tmp1[i] == 32)
                     { tB_20_Enc.Text = Convert.ToString(Id_tmp[20]); }
                     else if (Id_tmp1[i] == 33)
-                    { tB_21_EnC_Offset.Text = Convert.ToString(Convert.ToInt32(Id_tmp[21] * Id_tmp[22] * 90 / Id_tmp[20] + 0.5)); }
+                    { if (Id_tmp[20] != 0) tB_21_EnC_Offset.Text = Convert.ToString((int)(Id_tmp[21] * Id_tmp[22] * 90 / (double)Id_tmp[20] + 0.5)); }
                     else if (Id_tmp1[i] == 34)
                     { tB_22_Enc_Poles.Text = Convert.ToString(Id_tmp[22]); }
                     else if (Id_tmp1[i] == 35)
@@ -756,15 +756,14 @@ namespace Simulator
                     else if (Id_tmp1[i] == 6)
                     {
                         // Values above 32767 are negative in two's complement, so 65536 is
-                        // subtracted. The result then becomes speed through × 6000 / 16384 in
-                        // integer division, for example 8192 → 3000, and is rounded away from
-                        // zero.
+                        // subtracted. The result then becomes speed through × 6000 / 16384, for
+                        // example 8192 → 3000 and 8195 → 3001, rounded half away from zero.
                         if (Id_tmp[4] > 32767)
                         {
                             Id_tmp[4] = Id_tmp[4] - 65535 - 1;
-                            tB_06_HostVRef_2.Text = Convert.ToString(Convert.ToInt32(Id_tmp[4] * 6000 / 16384 - 0.5));
+                            tB_06_HostVRef_2.Text = Convert.ToString((int)(Id_tmp[4] * 6000 / 16384.0 - 0.5));
                         }
-                        else tB_06_HostVRef_2.Text = Convert.ToString(Convert.ToInt32(Id_tmp[4] * 6000 / 16384 + 0.5));
+                        else tB_06_HostVRef_2.Text = Convert.ToString((int)(Id_tmp[4] * 6000 / 16384.0 + 0.5));
                     }
                     else if (Id_tmp1[i] == 8)
                     {
