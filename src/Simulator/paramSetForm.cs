@@ -149,10 +149,11 @@ namespace Simulator
                     commuFinishEvent.Set();
                 }
             }
-            catch
+            catch (Exception ex)
             {
                 groupSendFlag1 = false;
                 commuFinishEvent.Set();
+                MessageBox.Show("发送第" + id.ToString("X") + "个寄存器时，错误信息为 " + ex.Message);
             }
         }
         private void SynReceiveData(int id)
@@ -227,7 +228,7 @@ namespace Simulator
             {
                 throw new Exception("写入操作返回字节不是2个字节");
             }
-            if (Inbytes[0] != id)
+            if (Inbytes[0] != id && Inbytes[0] != id + 128)
             {
                 throw new Exception("写入操作返回帧的首字节与当前被写入的寄存器地址字节不相等");
             }
