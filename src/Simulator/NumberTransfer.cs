@@ -211,10 +211,11 @@ namespace Simulator
         /// </summary>
         public static byte[] HexStringToByte(string hexString)
         {
-            // Spaces are removed first, so "0A 1B" and "0A1B" give the same bytes.
+            // Spaces are removed first, so "0A 1B" and "0A1B" give the same bytes. A lone last
+            // digit is padded with a zero in front, so "0A1" gives 0x0A, 0x01.
             hexString = hexString.Replace(" ", "");
             if ((hexString.Length % 2) != 0)
-                hexString += " ";
+                hexString = hexString.Insert(hexString.Length - 1, "0");
             byte[] returnBytes = new byte[hexString.Length / 2];
             for (int i = 0; i < returnBytes.Length; i++)
                 returnBytes[i] = Convert.ToByte(hexString.Substring(i * 2, 2), 16);
