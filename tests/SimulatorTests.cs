@@ -61,6 +61,7 @@ namespace Tests
         public void Dispose()
         {
             Ui.Run(() => form.Close());
+            Control.CheckForIllegalCrossThreadCalls = false;
         }
 
         T C<T>(string name) { return (T)Ui.Get(form, name); }
@@ -108,11 +109,13 @@ namespace Tests
             Select("cB_Select", 0);
             Click("bt_POSGive");
             Assert.True(Ui.Said("请选择位置调试模式-PC数字输入"));
+            Assert.True(Ui.Run(() => C<Button>("btn_ReadParam").Enabled && C<Button>("btn_Run_S_Write").Enabled));
         }
 
         [Fact]
         public void ReadParametersFillsTheFieldsFromTheDrive()
         {
+            Control.CheckForIllegalCrossThreadCalls = true;
             Click("btn_ReadParam");
             Assert.True(Ui.Until(() => Text("label_runControl") == "参数读入完毕"));
             Assert.True(drive.Logged("read request (register 73 = 20)"));
@@ -160,6 +163,10 @@ namespace Tests
             Assert.Equal("输入必须为整数！", Leave("tB_PosGive", "12a"));
             Assert.Equal("输入数据取值范围必须在-2147483648至2147483647之间！", Leave("tB_PosGive", "2147483648"));
             Assert.Equal("", Leave("tB_PosGive", "-2147483648"));
+            Assert.Equal("输入数据取值范围必须在-2147483648至2147483647之间！", Leave("tB_PosGive", "99999999999999999999"));
+            Assert.Equal("输入数据取值范围必须在0至5000之间！", Leave("tB_29_Pos_time", "99999999999"));
+            Assert.Equal("输入数据取值范围必须在1至10000之间！", Leave("tB_32_Num", "99999999999"));
+            Assert.Equal("输入数据取值范围必须在1至255之间！", Leave("tB_23_485", "99999999999"));
             Assert.Equal("输入数据取值范围必须在0至255之间！", Leave("tB_24_T", "256"));
             Assert.Equal("输入数据取值范围必须在1至255之间！", Leave("tB_23_485", "0"));
             Assert.Equal("1", Text("tB_23_485"));

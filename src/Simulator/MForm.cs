@@ -489,7 +489,7 @@ namespace Simulator
                 MessageBox.Show("输入必须为非负整数！");
 
             }
-            else if (Convert.ToInt32(objC.Text) < 0 || Convert.ToInt32(objC.Text) > 255)
+            else if (!Int32.TryParse(objC.Text, out int value) || value < 0 || value > 255)
             {
                 objC.Focus();
                 objC.Text = "0";
@@ -566,7 +566,8 @@ namespace Simulator
             {
                 short cnt = 44;
                 // The fixed 2 s pause gives the drive time to send its whole reply. BytesToRead is
-                // then sampled once, and bytes arriving later are not read.
+                // then sampled once, and bytes arriving later are not read; with none there the
+                // read stops with a message instead of waiting for a byte on the window's thread.
                 Thread.Sleep(2000);
                 label_runControl.Text = "参数读入中";
                 toolStripProgressBar1.Maximum = cnt;
@@ -574,6 +575,10 @@ namespace Simulator
                 label_progressBar.Text = toolStripProgressBar1.Value * 100 / toolStripProgressBar1.Maximum + "%";
 
                 int n = serialPort1.BytesToRead;
+                if (n == 0)
+                {
+                    throw new Exception("延迟结束仍无数据返回");
+                }
                 byte Id = Convert.ToByte(serialPort1.ReadByte());
                 // 550 bytes covers the 44 records read below, whose last value byte is at offset 4
                 // × 43 + 4 = 176. Bytes never received stay 0.
@@ -613,7 +618,7 @@ namespace Simulator
                     if (Id_tmp1[i] == 32)
                     { tB_20_Enc.Text = Convert.ToString(Id_tmp[20]); }
                     else if (Id_tmp1[i] == 33)
-                    { tB_21_EnC_Offset.Text = Convert.ToString(Convert.ToInt32(Id_tmp[21] * Id_tmp[22] * 90 / Id_tmp[20] + 0.5)); }
+                    { if (Id_tmp[20] != 0) tB_21_EnC_Offset.Text = Convert.ToString((int)(Id_tmp[21] * Id_tmp[22] * 90 / (double)Id_tmp[20] + 0.5)); }
                     else if (Id_tmp1[i] == 34)
                     { tB_22_Enc_Poles.Text = Convert.ToString(Id_tmp[22]); }
                     else if (Id_tmp1[i] == 35)
@@ -751,15 +756,14 @@ namespace Simulator
                     else if (Id_tmp1[i] == 6)
                     {
                         // Values above 32767 are negative in two's complement, so 65536 is
-                        // subtracted. The result then becomes speed through × 6000 / 16384 in
-                        // integer division, for example 8192 → 3000, and is rounded away from
-                        // zero.
+                        // subtracted. The result then becomes speed through × 6000 / 16384, for
+                        // example 8192 → 3000 and 8195 → 3001, rounded half away from zero.
                         if (Id_tmp[4] > 32767)
                         {
                             Id_tmp[4] = Id_tmp[4] - 65535 - 1;
-                            tB_06_HostVRef_2.Text = Convert.ToString(Convert.ToInt32(Id_tmp[4] * 6000 / 16384 - 0.5));
+                            tB_06_HostVRef_2.Text = Convert.ToString((int)(Id_tmp[4] * 6000 / 16384.0 - 0.5));
                         }
-                        else tB_06_HostVRef_2.Text = Convert.ToString(Convert.ToInt32(Id_tmp[4] * 6000 / 16384 + 0.5));
+                        else tB_06_HostVRef_2.Text = Convert.ToString((int)(Id_tmp[4] * 6000 / 16384.0 + 0.5));
                     }
                     else if (Id_tmp1[i] == 8)
                     {
@@ -802,10 +806,11 @@ namespace Simulator
                 catch
                 {
                     // When the write fails, groupSendFlag is cleared and the event is set so that
-                    // waiting threads are not blocked. The display thread is still started by the
-                    // caller.
+                    // waiting threads are not blocked. The error goes on to the caller, which shows
+                    // it and starts no reply parsing.
                     groupSendFlag = false;
                     commuFinishEvent.Set();
+                    throw;
                 }
 
             }
