@@ -153,6 +153,7 @@ namespace Tests
             Ui.Run(() => C<SerialPort>("serialPort1").Close());
             Click("bt_ZeroPos");
             Assert.True(Ui.Said("串口未打开！"));
+            Assert.Equal("", Text("label_runControl"));
         }
 
         [Fact]

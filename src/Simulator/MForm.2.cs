@@ -349,9 +349,10 @@ namespace Simulator
                 commuFinishEvent.WaitOne();
 
                 byte[] orderCode = NewOrderCode(83);
-                DoCommuncate(83, orderCode);
-
-                label_runControl.Text = "写入完毕";
+                if (DoCommuncate(83, orderCode))
+                    label_runControl.Text = "写入完毕";
+                else
+                    progressBarClear();
             }
             else
             {
@@ -372,9 +373,10 @@ namespace Simulator
                 commuFinishEvent.WaitOne();
 
                 byte[] orderCode = NewOrderCode(74);
-                DoCommuncate(74, orderCode);
-
-                label_runControl.Text = "写入完毕";
+                if (DoCommuncate(74, orderCode))
+                    label_runControl.Text = "写入完毕";
+                else
+                    progressBarClear();
             }
             else
             {

@@ -91,16 +91,16 @@ namespace Simulator
 
         /// <summary>
         /// Writes one frame and checks the reply, which must be exactly [id, id]. commuFinishEvent
-        /// is set on every path; a failure clears groupSendFlag and says why.
+        /// is set on every path; a failure clears groupSendFlag, says why and returns false.
         /// </summary>
-        private void DoCommuncate(int id, byte[] sendBytes)
+        private bool DoCommuncate(int id, byte[] sendBytes)
         {
             if (!serialPort1.IsOpen)
             {
                 groupSendFlag = false;
                 commuFinishEvent.Set();
                 MessageBox.Show("串口未打开！");
-                return;
+                return false;
             }
             try
             {
@@ -138,12 +138,14 @@ namespace Simulator
                     throw new Exception("写入操作返回帧的校验和错误！");
                 }
                 commuFinishEvent.Set();
+                return true;
             }
             catch (Exception ex)
             {
                 groupSendFlag = false;
                 commuFinishEvent.Set();
                 MessageBox.Show("发送第" + id + "个寄存器时，错误信息为 " + ex.Message);
+                return false;
             }
         }
 
