@@ -176,15 +176,6 @@ namespace Simulator
                         // Signals any code waiting on the group write that both registers have
                         // been sent.
                         groupWriteEvent.Set();
-
-                        btn_RunWrite.Enabled = true;
-                        btn_ReadParam.Enabled = true;
-                        bt_CtrlSwitch.Enabled = true;
-                        btn_ParamWrite.Enabled = true;
-                        btn_Run_S_Write.Enabled = false;
-                        btn_Run_C_Write.Enabled = false;
-                        bt_POSGive.Enabled = true;
-                        btn_Start.Enabled = true;
                     }
                     else
                     {
