@@ -212,7 +212,7 @@ namespace Tests
             UCLocal tile = Ui.Run(() => Panel("panel2").Controls.OfType<UCLocal>().Single());
             Assert.Equal("旧书", Ui.Run(() => tile.Controls.OfType<Label>().Single().Text));
             Assert.True(ShowsName(tile));
-            Assert.False((bool)Ui.Get(form, "isBorderCast"));
+            Assert.False((bool)Ui.Get(form, "isBroadcast"));
         }
 
         [Fact]

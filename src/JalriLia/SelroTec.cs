@@ -19,17 +19,17 @@ namespace JalriLia
 
 		private Thread threadWatch;
 
-		private Thread ThreadSendBorderCast;
+		private Thread threadSendBroadcast;
 
 		private bool IsSending;
 
-		private bool isBorderCast = true;
+		private bool isBroadcast = true;
 
 		private bool isListen = true;
 
-		private int i;
+		private int newTileCount;
 
-		private int ii;
+		private int phoneTileCount;
 
 		private string directory;
 
@@ -37,13 +37,13 @@ namespace JalriLia
 
 		private Queue<string> queue = new Queue<string>();
 
-		private int x = 10;
+		private int newTileX = 10;
 
-		private int y = 10;
+		private int newTileY = 10;
 
-		private int xx = 10;
+		private int phoneTileX = 10;
 
-		private int yy = 10;
+		private int phoneTileY = 10;
 
 		private List<string> list = new List<string>();
 
@@ -91,9 +91,9 @@ namespace JalriLia
 			this.ShowSendInfo();
 			this.directory = XmlOperation.Read("directory");
 			SelroTec.CheckForIllegalCrossThreadCalls = false;
-			this.ThreadSendBorderCast = new Thread(new ThreadStart(this.SendBroadcast));
-			this.ThreadSendBorderCast.IsBackground = true;
-			this.ThreadSendBorderCast.Start();
+			this.threadSendBroadcast = new Thread(new ThreadStart(this.SendBroadcast));
+			this.threadSendBroadcast.IsBackground = true;
+			this.threadSendBroadcast.Start();
 			this.Listen();
 		}
 
@@ -112,7 +112,7 @@ namespace JalriLia
 			this.panel1.AutoScrollPosition = new Point(0, 0);
 			UCNew content = new UCNew(new DoQueue(this.DoQueue))
 			{
-				Location = new Point(this.x, this.y),
+				Location = new Point(this.newTileX, this.newTileY),
 				Size = new Size(118, 118)
 			};
 			content.SetTxt(txt);
@@ -120,12 +120,12 @@ namespace JalriLia
 			{
 				content
 			});
-			this.x += 128;
-			this.i++;
-			if (this.i % 5 == 0)
+			this.newTileX += 128;
+			this.newTileCount++;
+			if (this.newTileCount % 5 == 0)
 			{
-				this.y = this.i / 5 * 128 + 10;
-				this.x = 10;
+				this.newTileY = this.newTileCount / 5 * 128 + 10;
+				this.newTileX = 10;
 			}
 		}
 
@@ -134,7 +134,7 @@ namespace JalriLia
 			this.panel2.AutoScrollPosition = new Point(0, 0);
 			UCLocal content = new UCLocal(new ReLoad(this.Reload))
 			{
-				Location = new Point(this.xx, this.yy),
+				Location = new Point(this.phoneTileX, this.phoneTileY),
 				Size = new Size(118, 118)
 			};
 			content.SetTxt(txt);
@@ -142,12 +142,12 @@ namespace JalriLia
 			{
 				content
 			});
-			this.xx += 128;
-			this.ii++;
-			if (this.ii % 5 == 0)
+			this.phoneTileX += 128;
+			this.phoneTileCount++;
+			if (this.phoneTileCount % 5 == 0)
 			{
-				this.yy = this.ii / 5 * 128 + 10;
-				this.xx = 10;
+				this.phoneTileY = this.phoneTileCount / 5 * 128 + 10;
+				this.phoneTileX = 10;
 			}
 		}
 
@@ -163,32 +163,31 @@ namespace JalriLia
 
 		public void DoQueue(string txt, bool type)
 		{
-			string sendFilePath = txt;
 			if (type)
 			{
 				if (!this.queue.Contains(txt))
 				{
 					this.queue.Enqueue(txt);
 				}
-				if (!this.list.Contains(sendFilePath))
+				if (!this.list.Contains(txt))
 				{
-					this.list.Add(sendFilePath);
+					this.list.Add(txt);
 				}
-				if (this.nosendList.Contains(sendFilePath))
+				if (this.nosendList.Contains(txt))
 				{
-					this.nosendList.Remove(sendFilePath);
+					this.nosendList.Remove(txt);
 					return;
 				}
 			}
 			else
 			{
-				if (this.list.Contains(sendFilePath))
+				if (this.list.Contains(txt))
 				{
-					this.list.Remove(sendFilePath);
+					this.list.Remove(txt);
 				}
-				if (!this.nosendList.Contains(sendFilePath))
+				if (!this.nosendList.Contains(txt))
 				{
-					this.nosendList.Add(sendFilePath);
+					this.nosendList.Add(txt);
 				}
 				string[] array = this.queue.ToArray();
 				this.queue.Clear();
@@ -211,8 +210,8 @@ namespace JalriLia
 			}
 			this.panel2.Controls.Clear();
 			Thread.Sleep(500);
-			this.xx = (this.yy = 10);
-			this.ii = 0;
+			this.phoneTileX = (this.phoneTileY = 10);
+			this.phoneTileCount = 0;
 			for (int i = 0; i < txt.Length; i++)
 			{
 				if (!this.phoneList.Contains(txt[i]))
@@ -243,11 +242,11 @@ namespace JalriLia
 				}
 				this.panel2.Controls.Clear();
 				Thread.Sleep(500);
-				this.xx = (this.yy = 10);
-				this.ii = 0;
-				foreach (string txt2 in this.phoneList)
+				this.phoneTileX = (this.phoneTileY = 10);
+				this.phoneTileCount = 0;
+				foreach (string phoneFile in this.phoneList)
 				{
-					this.Add(txt2, false);
+					this.Add(phoneFile, false);
 				}
 			}
 		}
@@ -264,35 +263,33 @@ namespace JalriLia
 
 		private void panel1_DragDrop(object sender, DragEventArgs e)
 		{
-			Array value = (Array)e.Data.GetData(DataFormats.FileDrop);
-			for (int i = 0; i < value.Length; i++)
+			Array files = (Array)e.Data.GetData(DataFormats.FileDrop);
+			for (int i = 0; i < files.Length; i++)
 			{
-				if (!this.list.Contains(value.GetValue(i).ToString()) && !this.nosendList.Contains(value.GetValue(i).ToString()))
+				if (!this.list.Contains(files.GetValue(i).ToString()) && !this.nosendList.Contains(files.GetValue(i).ToString()))
 				{
-					if (Path.GetExtension(value.GetValue(i).ToString()).ToLower() == ".zip")
+					if (Path.GetExtension(files.GetValue(i).ToString()).ToLower() == ".zip")
 					{
 						ZipInputStream zipInputStream = null;
 						FileStream fileStream = null;
 						try
 						{
-							zipInputStream = new ZipInputStream(File.OpenRead(value.GetValue(i).ToString()));
+							zipInputStream = new ZipInputStream(File.OpenRead(files.GetValue(i).ToString()));
 							for (ZipEntry nextEntry = zipInputStream.GetNextEntry(); nextEntry != null; nextEntry = zipInputStream.GetNextEntry())
 							{
-								Path.GetDirectoryName(nextEntry.Name);
 								string fileName = Path.GetFileName(nextEntry.Name);
 								if (fileName != string.Empty && Path.GetExtension(nextEntry.Name).ToLower() == ".txt")
 								{
 									fileStream = File.Create(Path.Combine(this.directory, fileName));
-									int num = 2048;
-									byte[] array = new byte[num];
+									byte[] buffer = new byte[2048];
 									while (true)
 									{
-										num = zipInputStream.Read(array, 0, array.Length);
-										if (num <= 0)
+										int count = zipInputStream.Read(buffer, 0, buffer.Length);
+										if (count <= 0)
 										{
 											break;
 										}
-										fileStream.Write(array, 0, num);
+										fileStream.Write(buffer, 0, count);
 									}
 									fileStream.Close();
 									this.AddFile(Path.Combine(this.directory, fileName), true);
@@ -313,28 +310,26 @@ namespace JalriLia
 							MessageBox.Show("解压失败：" + ex.Message);
 						}
 					}
-					else if (Path.GetExtension(value.GetValue(i).ToString()).ToLower() == ".txt")
+					else if (Path.GetExtension(files.GetValue(i).ToString()).ToLower() == ".txt")
 					{
 						try
 						{
-							string text = value.GetValue(i).ToString();
-							this.AddFile(text, true);
+							this.AddFile(files.GetValue(i).ToString(), true);
 						}
-						catch (Exception ex2)
+						catch (Exception ex)
 						{
-							this.ShowMsg("添加文件失败：" + ex2.Message);
+							this.ShowMsg("添加文件失败：" + ex.Message);
 						}
 					}
-					else if (Path.GetExtension(value.GetValue(i).ToString()).ToLower() == ".epub")
+					else if (Path.GetExtension(files.GetValue(i).ToString()).ToLower() == ".epub")
 					{
 						try
 						{
-							string path2 = value.GetValue(i).ToString();
-							this.AddFile(path2, true);
+							this.AddFile(files.GetValue(i).ToString(), true);
 						}
-						catch (Exception ex3)
+						catch (Exception ex)
 						{
-							this.ShowMsg("添加文件失败：" + ex3.Message);
+							this.ShowMsg("添加文件失败：" + ex.Message);
 						}
 					}
 				}
@@ -359,8 +354,7 @@ namespace JalriLia
 		{
 			this.listen = new Socket(AddressFamily.InterNetwork, SocketType.Stream, ProtocolType.Tcp);
 			IPHostEntry hostEntry = Dns.Resolve(Dns.GetHostName());
-			IPAddress anyAddr = IPAddress.Any;
-			IPEndPoint localEP = new IPEndPoint(anyAddr, 52525);
+			IPEndPoint localEP = new IPEndPoint(IPAddress.Any, 52525);
 			this.lblIp.Text = "IP : " + hostEntry.AddressList[0];
 			try
 			{
@@ -390,7 +384,7 @@ namespace JalriLia
 				this.connection = new SocketPC(acceptSocket, msg => this.BeginInvoke(new DGShowMsg(this.ShowMsg), new object[] { msg }), () => this.BeginInvoke(new SendNextFile(this.SendNext)), (txt, isDel) => this.BeginInvoke(new Init(this.Init), new object[] { txt, isDel }), txt => this.BeginInvoke(new Delete(this.Delete), new object[] { txt }));
 				this.BeginInvoke(new DGShowMsg(this.ShowMsg), new object[] { "接收手机端连接成功......" });
 				this.connection.Send("连接成功");
-				this.isBorderCast = false;
+				this.isBroadcast = false;
 				Thread.Sleep(500);
 			}
 		}
@@ -417,68 +411,68 @@ namespace JalriLia
 					this.IsSending = false;
 					return;
 				}
-				string text = this.queue.Dequeue();
-				if (!File.Exists(text))
+				string path = this.queue.Dequeue();
+				if (!File.Exists(path))
 				{
-					MessageBox.Show("文件'" + text + "'不存在");
+					MessageBox.Show("文件'" + path + "'不存在");
 					this.progressBar1.Value = 98 * (this.list.Count - this.queue.Count) / this.list.Count;
 					this.IsSending = false;
-					if (this.list.Contains(text))
+					if (this.list.Contains(path))
 					{
-						this.list.Remove(text);
+						this.list.Remove(path);
 					}
 					return;
 				}
 				try
 				{
 					this.progressBar1.Visible = true;
-					int num = this.connection.SendFile(text);
+					int sentLength = this.connection.SendFile(path);
 					this.progressBar1.Value = 98 * (this.list.Count - this.queue.Count) / this.list.Count;
-					if (num > 0)
+					if (sentLength > 0)
 					{
 						this.syncCount++;
-						if (this.list.Contains(text))
+						if (this.list.Contains(path))
 						{
-							this.list.Remove(text);
+							this.list.Remove(path);
 						}
-						if (!this.phoneList.Contains(text))
+						if (!this.phoneList.Contains(path))
 						{
-							this.phoneList.Add(text);
+							this.phoneList.Add(path);
 						}
-						if (this.nosendList.Contains(text))
+						if (this.nosendList.Contains(path))
 						{
-							this.nosendList.Remove(text);
+							this.nosendList.Remove(path);
 						}
-						string text2 = "";
-						if (num > 1048576)
+						string sizeText = "";
+						if (sentLength > 1048576)
 						{
-							text2 = Math.Round((double)num / 1048576.0, 2) + "M";
+							sizeText = Math.Round(sentLength / 1048576.0, 2) + "M";
 						}
 						else
 						{
-							text2 = Math.Round((double)num / 1024.0, 2) + "KB";
+							sizeText = Math.Round(sentLength / 1024.0, 2) + "KB";
 						}
-						this.ShowMsg("文件传输中，大小：" + text2);
+						this.ShowMsg("文件传输中，大小：" + sizeText);
 						return;
 					}
-					if (num == 0)
+					if (sentLength == 0)
 					{
-						if (!this.nosendList.Contains(text))
+						if (!this.nosendList.Contains(path))
 						{
-							this.nosendList.Add(text);
+							this.nosendList.Add(path);
 						}
 					}
-					else if (this.list.Contains(text))
+					else if (this.list.Contains(path))
 					{
-						this.list.Remove(text);
+						this.list.Remove(path);
 					}
 					return;
 				}
 				catch (Exception)
 				{
-					if (!this.nosendList.Contains(text))
+					if (!this.nosendList.Contains(path))
 					{
-						this.nosendList.Add(text);
+						this.nosendList.Add(path);
 					}
 					this.ShowMsg("发送失败，请重新连接");
 					this.connection.CloseConnection();
@@ -494,8 +488,8 @@ namespace JalriLia
 			this.Init(this.phoneList.ToArray(), true);
 			this.panel1.Controls.Clear();
 			Thread.Sleep(500);
-			this.x = (this.y = 10);
-			this.i = 0;
+			this.newTileX = (this.newTileY = 10);
+			this.newTileCount = 0;
 			foreach (string path in this.nosendList)
 			{
 				this.AddFile(path, true);
@@ -507,7 +501,7 @@ namespace JalriLia
 
 		private void SendBroadcast()
 		{
-			while (this.isBorderCast)
+			while (this.isBroadcast)
 			{
 				Socket socket = new Socket(AddressFamily.InterNetwork, SocketType.Dgram, ProtocolType.Udp);
 				IPEndPoint remoteEP = new IPEndPoint(IPAddress.Parse(System.Configuration.ConfigurationManager.AppSettings["BroadcastAddress"]), 1214);
@@ -516,7 +510,6 @@ namespace JalriLia
 				socket.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.Broadcast, 1);
 				socket.SendTo(bytes, remoteEP);
 				socket.Close();
-				bytes.Initialize();
 				Thread.Sleep(1500);
 			}
 		}
@@ -544,18 +537,18 @@ namespace JalriLia
 
 		public void ShowSendInfo()
 		{
-			int num = Convert.ToInt32(XmlOperation.Read("sendCount"));
-			int num2 = Convert.ToInt32(XmlOperation.Read("sendSize"));
-			string text = "";
-			if (num2 > 1048576)
+			int count = Convert.ToInt32(XmlOperation.Read("sendCount"));
+			int size = Convert.ToInt32(XmlOperation.Read("sendSize"));
+			string sizeText = "";
+			if (size > 1048576)
 			{
-				text = Math.Round((double)num2 / 1048576.0, 2) + "M";
+				sizeText = Math.Round(size / 1048576.0, 2) + "M";
 			}
 			else
 			{
-				text = Math.Round((double)num2 / 1024.0, 2) + "KB";
+				sizeText = Math.Round(size / 1024.0, 2) + "KB";
 			}
-			this.lblInfo.Text = "已经帮您同步" + num + "个文件,节省流量" + text;
+			this.lblInfo.Text = "已经帮您同步" + count + "个文件,节省流量" + sizeText;
 		}
 
 		private void toolStripLabel1_Click(object sender, EventArgs e)
