@@ -20,19 +20,18 @@ namespace JalriLia
         {
             // The fallback is the system ANSI code page, so files with no mark and no valid UTF-8
             // are read in the local code page.
-            Encoding EGb = Encoding.Default; ;
-            return GetEncoding(stream, EGb);
+            return GetEncoding(stream, Encoding.Default);
         }
 
         /// <summary>
         /// 自动判断文件编码格式
         /// </summary>
         /// <param name="stream"></param>
-        /// <param name="EGb"></param>
+        /// <param name="defaultEncoding"></param>
         /// <returns></returns>
-        public static Encoding GetEncoding(FileStream stream, Encoding EGb)
+        public static Encoding GetEncoding(FileStream stream, Encoding defaultEncoding)
         {
-            Encoding targetEncoding = EGb;
+            Encoding targetEncoding = defaultEncoding;
             if (stream != null && stream.Length >= 2)
             {
                 byte b1 = 0, b2 = 0, b3 = 0, b4 = 0;
@@ -40,8 +39,7 @@ namespace JalriLia
                 long pos = stream.Position;
                 //定位到文件头
                 stream.Seek(0, SeekOrigin.Begin);
-                int i = stream.ReadByte();
-                b1 = Convert.ToByte(i);
+                b1 = Convert.ToByte(stream.ReadByte());
                 b2 = Convert.ToByte(stream.ReadByte());
                 if (stream.Length >= 3)
                 {

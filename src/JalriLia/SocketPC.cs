@@ -11,7 +11,7 @@ namespace JalriLia
 {
     /// <summary>
     /// Wraps the message socket: a background thread reads phone replies, and SendFile blocks until
-    /// the reply sets canSend, so both sides share canSend and arrFileFina.
+    /// the reply sets canSend, so both sides share canSend and frame.
     /// </summary>
     public class SocketPC
     {
@@ -85,7 +85,7 @@ namespace JalriLia
                     {
                         isRec = false;
                     }
-                    string str = System.Text.Encoding.UTF8.GetString(buffer, 0, r);
+                    string str = Encoding.UTF8.GetString(buffer, 0, r);
                     //判断是否是发送完毕
                     if (str.Contains("发送完毕"))
                     {
@@ -126,10 +126,10 @@ namespace JalriLia
                     {
                         // A message like "?a?b" becomes ["a","b"]; empty pieces are dropped, so
                         // "??" gives an empty array.
-                        String[] possSplit = str.Split(new Char[] { '?' }, StringSplitOptions.RemoveEmptyEntries);
+                        String[] names = str.Split(new Char[] { '?' }, StringSplitOptions.RemoveEmptyEntries);
                         Thread thr_In = new Thread(In);
                         thr_In.IsBackground = true;
-                        thr_In.Start(possSplit);
+                        thr_In.Start(names);
                     }
                     //关闭连接
                     else if (str.Contains("断开连接"))
@@ -172,7 +172,7 @@ namespace JalriLia
         public bool Send(string strMsg)
         {
             /// 把字符串数据分成字符数组，每个对象字符加进byte里面，得出一个新的statusbyte。
-            byte[] buffer = System.Text.Encoding.Unicode.GetBytes("鼶鲥" + strMsg);
+            byte[] buffer = Encoding.Unicode.GetBytes("鼶鲥" + strMsg);
             try
             {
                 sokMsg.Send(buffer);
@@ -186,10 +186,10 @@ namespace JalriLia
         }
 
         /// <summary>
-        /// Written by SendFile and read by sendneirong on another thread, so it must not be
+        /// Written by SendFile and read by SendContent on another thread, so it must not be
         /// replaced until that send is done.
         /// </summary>
-        byte[] arrFileFina = new byte[20];//文件内容
+        byte[] frame = new byte[20];//文件内容
         /// <summary>
         /// 发送文件
         /// </summary>
@@ -205,68 +205,68 @@ namespace JalriLia
                 string ext = Path.GetExtension(strPath);
                 string filename = Path.GetFileNameWithoutExtension(strPath);
                 /// 创建一个文件大小的byte数组，读取文件内容到byte数据里面。
-                byte[] aa = new byte[fs.Length];
+                byte[] fileBytes = new byte[fs.Length];
                 // One Read of the whole file.
-                int len = fs.Read(aa, 0, aa.Length);//实际读取的长度
+                int len = fs.Read(fileBytes, 0, fileBytes.Length);//实际读取的长度
                 //判断是否为小数据，不发送
                 if (len <= 2)
                 {
                     dgShowMsg("文件过小，不进行传输");
                     return -1;
                 }
-                byte[] temp = new byte[len];
-                Buffer.BlockCopy(aa, 0, temp, 0, len);
-                byte[] temp2 = new byte[len];
-                Buffer.BlockCopy(aa, 0, temp2, 0, len);
+                byte[] content = new byte[len];
+                Buffer.BlockCopy(fileBytes, 0, content, 0, len);
+                byte[] body = new byte[len];
+                Buffer.BlockCopy(fileBytes, 0, body, 0, len);
                 //从头部开始写入到字节数组中
                 switch (ext.ToLower())
                 {
                     case ".txt"://txt文件
                         // The encoding check seeks the stream itself; the bytes were already
-                        // copied into temp, so its position does not matter here.
+                        // copied into content, so its position does not matter here.
                         Encoding readEncoding = Encod.GetEncoding(fs);
-                        string str = readEncoding.GetString(temp);
-                        temp2 = Encoding.Unicode.GetBytes(str);
-                        len = temp2.Length;
+                        string str = readEncoding.GetString(content);
+                        body = Encoding.Unicode.GetBytes(str);
+                        len = body.Length;
                         // Four marker bytes before and four after the body: for a 100-byte body
                         // the frame is 108 bytes, with the body at offsets 4 to 103.
-                        arrFileFina = new byte[len + 8];//+8
+                        frame = new byte[len + 8];//+8
                         byte[] txtStart = System.Text.Encoding.Unicode.GetBytes("蛗");                 //txtstart
                         byte[] txtEnd = System.Text.Encoding.Unicode.GetBytes("躀");                 //txtEnd
-                        arrFileFina[0] = txtStart[0];
-                        arrFileFina[1] = txtStart[1];
-                        arrFileFina[2] = txtEnd[0];
-                        arrFileFina[3] = txtEnd[1];
+                        frame[0] = txtStart[0];
+                        frame[1] = txtStart[1];
+                        frame[2] = txtEnd[0];
+                        frame[3] = txtEnd[1];
 
                         // The trailer repeats the header pair in reverse order.
-                        arrFileFina[len + 4] = txtEnd[0];
-                        arrFileFina[len + 5] = txtEnd[1];
-                        arrFileFina[len + 6] = txtStart[0];
-                        arrFileFina[len + 7] = txtStart[1];
+                        frame[len + 4] = txtEnd[0];
+                        frame[len + 5] = txtEnd[1];
+                        frame[len + 6] = txtStart[0];
+                        frame[len + 7] = txtStart[1];
                         break;
                     case ".epub"://epub文件
-                        arrFileFina = new byte[len + 8];//+8
+                        frame = new byte[len + 8];//+8
                         byte[] epubStart = System.Text.Encoding.Unicode.GetBytes("枫");                 //epubstart
                         byte[] epubEnd = System.Text.Encoding.Unicode.GetBytes("纙");                   //epubEnd
-                        arrFileFina[0] = epubStart[0];
-                        arrFileFina[1] = epubStart[1];
-                        arrFileFina[2] = epubEnd[0];
-                        arrFileFina[3] = epubEnd[1];
+                        frame[0] = epubStart[0];
+                        frame[1] = epubStart[1];
+                        frame[2] = epubEnd[0];
+                        frame[3] = epubEnd[1];
 
-                        arrFileFina[len + 4] = epubEnd[0];
-                        arrFileFina[len + 5] = epubEnd[1];
-                        arrFileFina[len + 6] = epubStart[0];
-                        arrFileFina[len + 7] = epubStart[1];
+                        frame[len + 4] = epubEnd[0];
+                        frame[len + 5] = epubEnd[1];
+                        frame[len + 6] = epubStart[0];
+                        frame[len + 7] = epubStart[1];
                         break;
                     // Other extensions get a frame of len + 8 bytes whose markers stay zero.
                     default:
-                        arrFileFina = new byte[len + 8];
-                        arrFileFina[0] = 0x00;
+                        frame = new byte[len + 8];
+                        frame[0] = 0x00;
                         break;
                 }
 
                 //合并数组
-                Buffer.BlockCopy(temp2, 0, arrFileFina, 4, len);
+                Buffer.BlockCopy(body, 0, frame, 4, len);
 
                 // The length sent is the body length: after conversion for .txt, raw bytes
                 // otherwise.
@@ -289,9 +289,9 @@ namespace JalriLia
                         {
                             // The body is sent on a worker thread, so the counts below are updated
                             // before the bytes have gone out.
-                            Thread sendwenjianming = new Thread(sendneirong);
-                            sendwenjianming.IsBackground = true;
-                            sendwenjianming.Start();
+                            Thread sendContentThread = new Thread(SendContent);
+                            sendContentThread.IsBackground = true;
+                            sendContentThread.Start();
                             isSending = true;
                             break;
                         }
@@ -311,18 +311,18 @@ namespace JalriLia
                 sendCount++;
                 // Subtracting the 8 marker bytes gives the body length; the sum is int and can
                 // overflow after about 2 GB in total.
-                sendSize += (arrFileFina.Length - 8);
+                sendSize += (frame.Length - 8);
                 XmlOperation.Set("sendCount", sendCount.ToString());
                 XmlOperation.Set("sendSize", sendSize.ToString());
                 //文件发送成功...
-                return arrFileFina.Length - 8;
+                return frame.Length - 8;
             }
         }
-        void sendneirong()
+        void SendContent()
         {
             try
             {
-                sokMsg.Send(arrFileFina);
+                sokMsg.Send(frame);
             }
             catch (Exception ex)
             {
@@ -354,8 +354,7 @@ namespace JalriLia
         /// <param name="o">字符串数组</param>
         private void In(object o)
         {
-            String[] str = (String[])o;
-            init(str, false);
+            init((String[])o, false);
         }
     }
 }

@@ -104,11 +104,7 @@ namespace JalriLia
         private new void Click()
         {
             picButton.Visible = !picButton.Visible;
-            if (picButton.Visible)
-            {
-                IsQueue = true;
-            }
-            else IsQueue = false;
+            IsQueue = picButton.Visible;
             queue(lblTxt.Tag.ToString(), IsQueue);
         }
 
