@@ -121,7 +121,7 @@ namespace Tests
             Assert.True(drive.Logged("read request (register 73 = 20)"));
             Assert.Equal("2500", Text("tB_20_Enc"));
             Assert.Equal("位置调试模式-PC数字输入", Text("cB_Select"));
-            Assert.Equal("14010", Text("banbenhao"));
+            Assert.Equal("14010", Text("lb_Version"));
             Assert.True(Ui.Run(() => C<RadioButton>("rB_01_SysCon_1_0").Checked && C<RadioButton>("rB_51_Encoder_0").Checked));
         }
 

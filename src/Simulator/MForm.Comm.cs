@@ -20,7 +20,7 @@ namespace Simulator
         private bool m_start = false;
         private bool m_keyFlag = false;
         private int m_cnt = 0;
-        private int banbenhao_temp = 0;
+        private int reportedVersion = 0;
 
         // 示波器网格与标签位置
         private int m_lblxPosition;
@@ -78,14 +78,13 @@ namespace Simulator
         /// </summary>
         private void bitSet(int id, int index, bool flag)
         {
-            int temp = 1;
             if (flag)
             {
-                registerList[id] = registerList[id] | (temp << index);
+                registerList[id] = registerList[id] | (1 << index);
             }
             else
             {
-                registerList[id] = registerList[id] & (~(temp << index));
+                registerList[id] = registerList[id] & (~(1 << index));
             }
         }
 

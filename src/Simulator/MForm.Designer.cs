@@ -86,7 +86,7 @@ namespace Simulator
             this.label24 = new System.Windows.Forms.Label();
             this.tB_0A_SpdAcc_L = new System.Windows.Forms.TextBox();
             this.label25 = new System.Windows.Forms.Label();
-            this.banbenhao = new System.Windows.Forms.Label();
+            this.lb_Version = new System.Windows.Forms.Label();
             this.gB_key = new System.Windows.Forms.GroupBox();
             this.label26 = new System.Windows.Forms.Label();
             this.tB_20_Enc = new System.Windows.Forms.TextBox();
@@ -369,7 +369,7 @@ namespace Simulator
             this.tB_06_HostVRef_2.Size = new System.Drawing.Size(100, 21);
             this.tB_06_HostVRef_2.TabIndex = 6;
             this.tB_06_HostVRef_2.Text = "0";
-            this.tB_06_HostVRef_2.Leave += new System.EventHandler(this.tB_Leave_type_5000To5000);
+            this.tB_06_HostVRef_2.Leave += new System.EventHandler(this.tB_Leave_type_10000To10000);
             // 
             // btn_Run_S_Write
             // 
@@ -395,7 +395,7 @@ namespace Simulator
             this.tB_08_HostIqRef_2.Size = new System.Drawing.Size(100, 21);
             this.tB_08_HostIqRef_2.TabIndex = 9;
             this.tB_08_HostIqRef_2.Text = "0";
-            this.tB_08_HostIqRef_2.Leave += new System.EventHandler(this.tB_Leave_type_5000To5000);
+            this.tB_08_HostIqRef_2.Leave += new System.EventHandler(this.tB_Leave_type_10000To10000);
             // 
             // btn_Run_C_Write
             // 
@@ -460,7 +460,7 @@ namespace Simulator
             this.bt_ZeroPos.Size = new System.Drawing.Size(90, 23);
             this.bt_ZeroPos.TabIndex = 0;
             this.bt_ZeroPos.Text = "零位设置";
-            this.bt_ZeroPos.Click += new System.EventHandler(this.bt_ZeroPos_Click_1);
+            this.bt_ZeroPos.Click += new System.EventHandler(this.bt_ZeroPos_Click);
             // 
             // bt_ErrorClr
             // 
@@ -528,7 +528,7 @@ namespace Simulator
             this.groupBox1.Controls.Add(this.label24);
             this.groupBox1.Controls.Add(this.tB_0A_SpdAcc_L);
             this.groupBox1.Controls.Add(this.label25);
-            this.groupBox1.Controls.Add(this.banbenhao);
+            this.groupBox1.Controls.Add(this.lb_Version);
             this.groupBox1.Location = new System.Drawing.Point(12, 12);
             this.groupBox1.Name = "groupBox1";
             this.groupBox1.Size = new System.Drawing.Size(470, 300);
@@ -695,7 +695,7 @@ namespace Simulator
             this.tB_32_Num.Size = new System.Drawing.Size(80, 21);
             this.tB_32_Num.TabIndex = 17;
             this.tB_32_Num.Text = "1";
-            this.tB_32_Num.Leave += new System.EventHandler(this.tB_Leave_type1To6000);
+            this.tB_32_Num.Leave += new System.EventHandler(this.tB_Leave_type1To10000);
             // 
             // label15
             // 
@@ -713,7 +713,7 @@ namespace Simulator
             this.tB_33_Den.Size = new System.Drawing.Size(80, 21);
             this.tB_33_Den.TabIndex = 19;
             this.tB_33_Den.Text = "1";
-            this.tB_33_Den.Leave += new System.EventHandler(this.tB_Leave_type1To6000);
+            this.tB_33_Den.Leave += new System.EventHandler(this.tB_Leave_type1To10000);
             // 
             // label16
             // 
@@ -886,14 +886,14 @@ namespace Simulator
             this.label25.TabIndex = 38;
             this.label25.Text = "版本号";
             // 
-            // banbenhao
+            // lb_Version
             // 
-            this.banbenhao.AutoSize = true;
-            this.banbenhao.Location = new System.Drawing.Point(345, 272);
-            this.banbenhao.Name = "banbenhao";
-            this.banbenhao.Size = new System.Drawing.Size(12, 12);
-            this.banbenhao.TabIndex = 39;
-            this.banbenhao.Text = "0";
+            this.lb_Version.AutoSize = true;
+            this.lb_Version.Location = new System.Drawing.Point(345, 272);
+            this.lb_Version.Name = "lb_Version";
+            this.lb_Version.Size = new System.Drawing.Size(12, 12);
+            this.lb_Version.TabIndex = 39;
+            this.lb_Version.Text = "0";
             // 
             // gB_key
             // 
@@ -930,7 +930,7 @@ namespace Simulator
             this.tB_20_Enc.Size = new System.Drawing.Size(80, 21);
             this.tB_20_Enc.TabIndex = 1;
             this.tB_20_Enc.Text = "1";
-            this.tB_20_Enc.Leave += new System.EventHandler(this.tB_Leave_type1To6000);
+            this.tB_20_Enc.Leave += new System.EventHandler(this.tB_Leave_type1To10000);
             // 
             // label27
             // 
@@ -984,7 +984,7 @@ namespace Simulator
             this.tB_1D_PLimit.Size = new System.Drawing.Size(80, 21);
             this.tB_1D_PLimit.TabIndex = 7;
             this.tB_1D_PLimit.Text = "1";
-            this.tB_1D_PLimit.Leave += new System.EventHandler(this.tB_Leave_type1To6000);
+            this.tB_1D_PLimit.Leave += new System.EventHandler(this.tB_Leave_type1To10000);
             // 
             // label30
             // 
@@ -1815,7 +1815,7 @@ namespace Simulator
             this.tB_TrigPeriod.Size = new System.Drawing.Size(70, 21);
             this.tB_TrigPeriod.TabIndex = 1;
             this.tB_TrigPeriod.Text = "1";
-            this.tB_TrigPeriod.Leave += new System.EventHandler(this.tB_Leave_type1To6000);
+            this.tB_TrigPeriod.Leave += new System.EventHandler(this.tB_Leave_type1To10000);
             // 
             // gB_OSC_ArborControl
             // 
@@ -1975,7 +1975,7 @@ namespace Simulator
         private System.Windows.Forms.Label label24;
         private System.Windows.Forms.TextBox tB_0A_SpdAcc_L;
         private System.Windows.Forms.Label label25;
-        private System.Windows.Forms.Label banbenhao;
+        private System.Windows.Forms.Label lb_Version;
         private System.Windows.Forms.GroupBox gB_key;
         private System.Windows.Forms.Label label26;
         private System.Windows.Forms.TextBox tB_20_Enc;

@@ -1,5 +1,6 @@
 using System;
 using System.IO.Ports;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace Simulator
@@ -23,7 +24,7 @@ namespace Simulator
         #region 界面控件相关事件
 
         /// <summary>
-        /// 14.控制模式选择
+        /// 控制模式选择
         /// </summary>
         private void cB_Select_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -81,8 +82,7 @@ namespace Simulator
             {
                 // The pattern accepts digits only, so a minus sign or any other character is
                 // rejected before conversion.
-                bool a = System.Text.RegularExpressions.Regex.IsMatch(tB.Text, @"^\d+$");
-                if (a == false)
+                if (!Regex.IsMatch(tB.Text, @"^\d+$"))
                 {
                     tB.Focus();
                     tB.Text = "0";
@@ -231,8 +231,7 @@ namespace Simulator
             {
                 // An optional leading minus is allowed here because negative setpoints are sent in
                 // two's-complement form.
-                bool a = System.Text.RegularExpressions.Regex.IsMatch(tB.Text, @"^-?\d+$");
-                if (a == false)
+                if (!Regex.IsMatch(tB.Text, @"^-?\d+$"))
                 {
                     tB.Focus();
                     tB.Text = "0";
@@ -248,7 +247,7 @@ namespace Simulator
             }
         }
 
-        private void tB_Leave_type1To6000(object sender, EventArgs e)
+        private void tB_Leave_type1To10000(object sender, EventArgs e)
         {
             TextBox tB = (TextBox)sender;
             if (tB.Text.Trim() == "")
@@ -261,8 +260,7 @@ namespace Simulator
             }
             else
             {
-                bool a = System.Text.RegularExpressions.Regex.IsMatch(tB.Text, @"^-?\d+$");
-                if (a == false)
+                if (!Regex.IsMatch(tB.Text, @"^-?\d+$"))
                 {
                     tB.Focus();
                     tB.Text = "1";
@@ -290,8 +288,7 @@ namespace Simulator
             }
             else
             {
-                bool a = System.Text.RegularExpressions.Regex.IsMatch(tB.Text, @"^-?\d+$");
-                if (a == false)
+                if (!Regex.IsMatch(tB.Text, @"^-?\d+$"))
                 {
                     tB.Focus();
                     tB.Text = "1";
@@ -307,12 +304,6 @@ namespace Simulator
             }
         }
 
-        private void bt_ZeroPos_Click(object sender, EventArgs e)
-        {
-
-        }
-
-
         private void rB_51_Encoder_0_CheckedChanged(object sender, EventArgs e)
         {
             RadioButton rb = (RadioButton)sender;
@@ -327,7 +318,7 @@ namespace Simulator
                 bitSet(81, 0, true);
         }
 
-        private void bt_ZeroPos_Click_1(object sender, EventArgs e)
+        private void bt_ZeroPos_Click(object sender, EventArgs e)
         {
             if (xStatus_StatusLabel.Text != "通讯故障！")
             {

@@ -124,12 +124,12 @@ namespace Simulator
                 m_gridInitPosX = GetScale.CalulateMinPos(minX, m_gridHeightX);         //X轴
 
                 //网格、坐标和数据相匹配
-                int ZH1 = maxY1 - minY1;        //y1轴坐标差值
-                int ZH2 = maxY2 - minY2;        //y2轴坐标差值
-                // FBP is the midpoint of the range. Points are drawn relative to it, so the
+                int rangeY1 = maxY1 - minY1;        //y1轴坐标差值
+                int rangeY2 = maxY2 - minY2;        //y2轴坐标差值
+                // midY is the midpoint of the range. Points are drawn relative to it, so the
                 // midpoint lands at half the control height.
-                float FBP1 = (float)(maxY1 + minY1) / 2;
-                float FBP2 = (float)(maxY2 + minY2) / 2;
+                float midY1 = (float)(maxY1 + minY1) / 2;
+                float midY2 = (float)(maxY2 + minY2) / 2;
 
                 // One point per X sample, inclusive of both ends. For example, minX 0 and maxX 100
                 // gives 101 points.
@@ -155,25 +155,25 @@ namespace Simulator
                     // The value is flipped and scaled so that maxY1 maps to the top (0) and minY1
                     // to the bottom. For example, range 0–100 on a 400 px control: 100 → 0, 50 →
                     // 200, 0 → 400.
-                    nsc1.Point1[i - minX].Y = (m_IntListA[i] - FBP1) * -1 * nsc1.ClientSize.Height / ZH1 + nsc1.ClientSize.Height / 2;   //y1轴
+                    nsc1.Point1[i - minX].Y = (m_IntListA[i] - midY1) * -1 * nsc1.ClientSize.Height / rangeY1 + nsc1.ClientSize.Height / 2;   //y1轴
                     // Only when channel index 8 is selected is the pixel Y clamped to 0..1000.
                     // Other channels may draw outside the control.
                     if (cB_Achanel.SelectedIndex == 8)
                     {
                         if (nsc1.Point1[i - minX].Y > 1000)
                             nsc1.Point1[i - minX].Y = 1000;
-                        else if (nsc1.Point1[i - minX].Y < (float)(0))
-                            nsc1.Point1[i - minX].Y = (float)(0);
+                        else if (nsc1.Point1[i - minX].Y < 0)
+                            nsc1.Point1[i - minX].Y = 0;
                     }
 
                     nsc1.Point2[i - minX].X = (i - minX) * nsc1.ClientSize.Width / (maxX - minX);
-                    nsc1.Point2[i - minX].Y = (m_IntListB[i] - FBP2) * -1 * nsc1.ClientSize.Height / ZH2 + nsc1.ClientSize.Height / 2;   //y2轴
+                    nsc1.Point2[i - minX].Y = (m_IntListB[i] - midY2) * -1 * nsc1.ClientSize.Height / rangeY2 + nsc1.ClientSize.Height / 2;   //y2轴
                     if (cB_Bchanel.SelectedIndex == 8)
                     {
                         if (nsc1.Point2[i - minX].Y > 1000)
                             nsc1.Point2[i - minX].Y = 1000;
-                        else if (nsc1.Point2[i - minX].Y < (float)(0))
-                            nsc1.Point2[i - minX].Y = (float)(0);
+                        else if (nsc1.Point2[i - minX].Y < 0)
+                            nsc1.Point2[i - minX].Y = 0;
                     }
                 }
                 // Invalidate only queues a repaint. The labels are moved right after, using the
@@ -210,12 +210,6 @@ namespace Simulator
 
                 m_gridHeightX = GetScale.CalculateScale(minX, maxX).m_scale;          //X轴
                 m_gridInitPosX = GetScale.CalulateMinPos(minX, m_gridHeightX);        //X轴
-
-                //网格、坐标和数据相匹配
-                int ZH1 = maxY1 - minY1;        //y1轴坐标差值
-                int ZH2 = maxY2 - minY2;        //y2轴坐标差值
-                float FBP1 = (float)(maxY1 + minY1) / 2;
-                float FBP2 = (float)(maxY2 + minY2) / 2;
 
                 nsc1.Point1 = new PointF[maxX - minX + 1];
                 nsc1.Point2 = new PointF[maxX - minX + 1];
@@ -641,14 +635,14 @@ namespace Simulator
                     { continue; }
                     else if (Id_tmp1[i] == 49)
                     {
-                        banbenhao_temp = Id_tmp[25];
-                        banbenhao.Text = Convert.ToString(Id_tmp[25]);
-                        // A reported version of 0 is displayed as 14010. banbenhao_temp keeps the
+                        reportedVersion = Id_tmp[25];
+                        lb_Version.Text = Convert.ToString(Id_tmp[25]);
+                        // A reported version of 0 is displayed as 14010. reportedVersion keeps the
                         // raw 0.
-                        if (banbenhao_temp == 0)
+                        if (reportedVersion == 0)
                         {
                             Id_tmp[25] = 14010;
-                            banbenhao.Text = Convert.ToString(Id_tmp[25]);
+                            lb_Version.Text = Convert.ToString(Id_tmp[25]);
                         }
                     }
                     else if (Id_tmp1[i] == 41)
@@ -858,7 +852,7 @@ namespace Simulator
             f.ShowDialog();
         }
 
-        private void tB_Leave_type_5000To5000(object sender, EventArgs e)
+        private void tB_Leave_type_10000To10000(object sender, EventArgs e)
         {
             TextBox objC;
             objC = (TextBox)sender;
