@@ -100,30 +100,30 @@ namespace Simulator
         /// <returns>转成二进制字符串</returns>
         public static string ToBinary(int piNumber)
         {
-            bool bAtatus = false;
+            bool isNegative = false;
             // Negatives are moved into 0..255 by adding 256, so -2 becomes 254 and -128 becomes
             // 128; this only gives the eight-bit pattern for -128..-1.
             if (piNumber < 0)
             {
-                bAtatus = true;
+                isNegative = true;
                 // After this the value is non-negative, so each % 2 digit is 0 or 1.
                 piNumber = piNumber + 256;
             }
-            string strBineray = "";            
+            string strBinary = "";            
             // A do-while so that zero still yields one digit, "0", which Fill widens to
             // "00000000".
             do
             {
-                strBineray = (piNumber % 2).ToString() + strBineray;
+                strBinary = (piNumber % 2).ToString() + strBinary;
                 piNumber = piNumber / 2;
             } while (piNumber != 0);
-            if (bAtatus)
+            if (isNegative)
             {
                 // The pattern already has eight digits for inputs down to -128, so FillN pads only
                 // when fewer came out.
-                return FillN(strBineray);
+                return FillN(strBinary);
             }
-            return Fill(strBineray);            
+            return Fill(strBinary);            
         }
         /// <summary>
         /// No adjustment is made for negatives here, so only non-negative values give a clean
@@ -131,13 +131,13 @@ namespace Simulator
         /// </summary>
         public static string ToBinary(long plNumber)
         {
-            string strBineray = "";
+            string strBinary = "";
             do
             {
-                strBineray = (plNumber % 2).ToString() + strBineray;
+                strBinary = (plNumber % 2).ToString() + strBinary;
                 plNumber = plNumber / 2;
             } while (plNumber != 0);
-            return Fill(strBineray);     
+            return Fill(strBinary);     
         }
         /// <summary>
         /// 将二进制字节转成整型
@@ -227,13 +227,11 @@ namespace Simulator
         /// </summary>
         public static String Char8ToHexString(Char[] InChars)
         {
-            String OutString = "";
             StringBuilder stb = new StringBuilder();
             stb.Append(InChars);
             // The characters are read as binary text and printed as at least two uppercase hex
             // digits, e.g. "00001111" gives "0F".
-            OutString +=String.Format("{0:X2}",ToInt(stb.ToString()));
-            return OutString;
+            return String.Format("{0:X2}",ToInt(stb.ToString()));
         }
 
 

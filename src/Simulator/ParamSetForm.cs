@@ -10,9 +10,9 @@ namespace Simulator
     public partial class ParamSetForm : Form
     {
         private Param m_paramSet;
-        private SerialPort serialPort2;
+        private SerialPort serialPort;
         private int m_delayT = 0;
-        private bool groupSendFlag1;
+        private bool groupSendFlag;
 
         public Param paramSet1
         {
@@ -31,9 +31,9 @@ namespace Simulator
         public ParamSetForm(SerialPort serialport, int m_delay, bool sendFlag)
         {
             InitializeComponent();
-            this.serialPort2 = serialport;
+            this.serialPort = serialport;
             this.m_delayT = m_delay;
-            this.groupSendFlag1 = sendFlag;
+            this.groupSendFlag = sendFlag;
 
             // There is one slot per register address, so an address indexes its value directly;
             // addresses must stay below 128.
@@ -75,8 +75,8 @@ namespace Simulator
         {
             try
             {
-                List<int> regist1 = new List<int> { 0x20, 0x21, 0x22, 0x30, 0x01 };
-                foreach (int i in regist1)
+                List<int> registers = new List<int> { 0x20, 0x21, 0x22, 0x30, 0x01 };
+                foreach (int i in registers)
                 {
                     // Register 0x01 holds the filter bits kept by the radio buttons, so zeroing it
                     // would drop the chosen switches.
@@ -87,22 +87,22 @@ namespace Simulator
                     registerList[i] = 0;
                 }
                 //参数配置
-                registerList[regist1[0]] = Convert.ToInt32(tB_20_Enc.Text);//编码器线数
+                registerList[registers[0]] = Convert.ToInt32(tB_20_Enc.Text);//编码器线数
                 // Turns the offset angle into encoder counts, truncated: 210 degrees at 2500 lines
                 // gives 210*2500/360 = 1458.33, stored as 1458.
-                registerList[regist1[1]] = (int)(Convert.ToDouble(tB_21_EnC_Offset.Text) * Convert.ToInt32(tB_20_Enc.Text) / 360.0);//零点位置
-                registerList[regist1[2]] = Convert.ToInt32(tB_22_Enc_Poles.Text);//极对数
-                registerList[regist1[3]] = Convert.ToInt32(tB_30_Cur_Rate.Text);//额定电流
+                registerList[registers[1]] = (int)(Convert.ToDouble(tB_21_EnC_Offset.Text) * Convert.ToInt32(tB_20_Enc.Text) / 360.0);//零点位置
+                registerList[registers[2]] = Convert.ToInt32(tB_22_Enc_Poles.Text);//极对数
+                registerList[registers[3]] = Convert.ToInt32(tB_30_Cur_Rate.Text);//额定电流
 
-                groupSendFlag1 = true;
-                foreach (int id in regist1)
+                groupSendFlag = true;
+                foreach (int id in registers)
                 {
                     // Waits until the previous exchange has released the event; every path through
                     // DoCommuncate sets it again.
                     commuFinishEvent.WaitOne();
                     // A failed exchange clears the flag. The event is set again before returning
                     // so a later click is not blocked.
-                    if (!groupSendFlag1)//界面返回
+                    if (!groupSendFlag)//界面返回
                     {
                         commuFinishEvent.Set();
                         return;
@@ -128,11 +128,11 @@ namespace Simulator
         {
             try
             {
-                if (serialPort2.IsOpen)
+                if (serialPort.IsOpen)
                 {
                     // Drops stale bytes so the reply read afterwards belongs to this frame.
-                    serialPort2.DiscardInBuffer();
-                    serialPort2.Write(sendBytes, 0, sendBytes.Length);
+                    serialPort.DiscardInBuffer();
+                    serialPort.Write(sendBytes, 0, sendBytes.Length);
                     for (int i = 0; i < m_delayT * 100000; i++)
                     {
                         //延迟
@@ -145,13 +145,13 @@ namespace Simulator
                 else
                 {
                     MessageBox.Show("串口未打开！");
-                    groupSendFlag1 = false;
+                    groupSendFlag = false;
                     commuFinishEvent.Set();
                 }
             }
             catch (Exception ex)
             {
-                groupSendFlag1 = false;
+                groupSendFlag = false;
                 commuFinishEvent.Set();
                 MessageBox.Show("发送第" + id.ToString("X") + "个寄存器时，错误信息为 " + ex.Message);
             }
@@ -162,24 +162,23 @@ namespace Simulator
             {
                 // Only the bytes present at this moment are read; an empty buffer counts as no
                 // reply.
-                int num = serialPort2.BytesToRead;
+                int num = serialPort.BytesToRead;
                 if (num == 0)
                 {
                     throw new Exception("延迟结束仍无数据返回");
                 }
-                byte byte0 = Convert.ToByte(serialPort2.ReadByte());
                 byte[] tempDataRX = new byte[num];
-                tempDataRX[0] = byte0;
+                tempDataRX[0] = Convert.ToByte(serialPort.ReadByte());
                 for (int i = 1; i < num; i++)
                 {
-                    tempDataRX[i] = Convert.ToByte(serialPort2.ReadByte());
+                    tempDataRX[i] = Convert.ToByte(serialPort.ReadByte());
                 }
                 WriteReturnValue(id, tempDataRX);
 
             }
             catch (Exception ex)
             {
-                groupSendFlag1 = false;
+                groupSendFlag = false;
                 MessageBox.Show("发送第" + id.ToString("X") + "个寄存器时，错误信息为 " + ex.Message);
                 return;
             }
@@ -318,14 +317,13 @@ namespace Simulator
         /// </summary>
         private void bitSet(int id, int index, bool flag)//id为寄存器地，index第几位，flag
         {
-            int temp = 1;//数值1
             if (flag)
             {
-                registerList[id] = registerList[id] | (temp << index);
+                registerList[id] = registerList[id] | (1 << index);
             }
             else
             {
-                registerList[id] = registerList[id] & (~(temp << index));
+                registerList[id] = registerList[id] & (~(1 << index));
             }
         }
 
