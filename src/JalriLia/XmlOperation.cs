@@ -30,13 +30,13 @@ namespace JalriLia
                     Create();
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.XmlResolver = null;
-                xDoc.Load(@xmlPath);
+                xDoc.Load(xmlPath);
                 XmlNode node = xDoc.SelectSingleNode("settings/" + key);
                 // A key the file does not hold yet, such as directory in an older file, is added.
                 if (node == null)
                     node = xDoc.DocumentElement.AppendChild(xDoc.CreateElement(key));
                 node.InnerText = value;
-                xDoc.Save(@xmlPath);
+                xDoc.Save(xmlPath);
             }
             catch (Exception ex)
             {
@@ -59,7 +59,7 @@ namespace JalriLia
                     Create();
                 XmlDocument xDoc = new XmlDocument();
                 xDoc.XmlResolver = null;
-                xDoc.Load(@xmlPath);
+                xDoc.Load(xmlPath);
                 XmlNode node = xDoc.SelectSingleNode("settings/" + key);
                 // A key the file does not hold, such as directory in an older file, reads as empty.
                 // Read returns an empty string on failure, and Convert.ToInt32 of an empty string
@@ -112,7 +112,7 @@ namespace JalriLia
                 rootElem.AppendChild(isShow);
                 XmlElement directory = xmlDoc.CreateElement("directory");
                 rootElem.AppendChild(directory);
-                xmlDoc.Save(@xmlPath);
+                xmlDoc.Save(xmlPath);
             }
             catch (Exception ex)
             {
