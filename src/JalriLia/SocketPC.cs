@@ -214,8 +214,6 @@ namespace JalriLia
                     dgShowMsg("文件过小，不进行传输");
                     return -1;
                 }
-                byte[] content = new byte[len];
-                Buffer.BlockCopy(fileBytes, 0, content, 0, len);
                 byte[] body = new byte[len];
                 Buffer.BlockCopy(fileBytes, 0, body, 0, len);
                 //从头部开始写入到字节数组中
@@ -223,9 +221,9 @@ namespace JalriLia
                 {
                     case ".txt"://txt文件
                         // The encoding check seeks the stream itself; the bytes were already
-                        // copied into content, so its position does not matter here.
+                        // copied into body, so its position does not matter here.
                         Encoding readEncoding = Encod.GetEncoding(fs);
-                        string str = readEncoding.GetString(content);
+                        string str = readEncoding.GetString(body);
                         body = Encoding.Unicode.GetBytes(str);
                         len = body.Length;
                         // Four marker bytes before and four after the body: for a 100-byte body
@@ -261,7 +259,6 @@ namespace JalriLia
                     // Other extensions get a frame of len + 8 bytes whose markers stay zero.
                     default:
                         frame = new byte[len + 8];
-                        frame[0] = 0x00;
                         break;
                 }
 
