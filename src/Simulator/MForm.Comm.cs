@@ -120,22 +120,7 @@ namespace Simulator
                 {
                     reply[i] = Convert.ToByte(serialPort1.ReadByte());
                 }
-                if (reply.Length != 2)
-                {
-                    throw new Exception("写入操作返回字节不是2个字节");
-                }
-                if (reply[0] == id + 128)
-                {
-                    throw new Exception("写入操作返回帧为 Error reply！");
-                }
-                if (reply[0] != id)
-                {
-                    throw new Exception("写入操作返回帧的首字节与当前被写入的寄存器地址字节不相等");
-                }
-                if (reply[0] != reply[1])
-                {
-                    throw new Exception("写入操作返回帧的校验和错误！");
-                }
+                ParamSetForm.WriteReturnValue(id, reply);
                 commuFinishEvent.Set();
                 return true;
             }

@@ -219,9 +219,10 @@ namespace Simulator
         }
         /// <summary>
         /// A valid write reply is exactly two bytes, both equal to the register address. Any
-        /// mismatch throws, and the caller reports it with the address.
+        /// mismatch throws, and the caller reports it with the address. MForm checks its replies
+        /// here too.
         /// </summary>
-        private void WriteReturnValue(int id, Byte[] Inbytes)
+        internal static void WriteReturnValue(int id, Byte[] Inbytes)
         {
             if (Inbytes.Length != 2)
             {
